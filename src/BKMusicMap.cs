@@ -410,7 +410,7 @@ namespace BanjoKazooieLevelEditor
                     trackName = Properties.ParseEvent.DescrControl;
                     break;
                 case 120:
-                    trackName = Properties.System.FormatFormatters;
+                    trackName = Properties.SystemHolder.FormatFormatters;
                     break;
                 case 121:
                     trackName = Properties.Assembly.MsocbvcrCurrent;

@@ -92,7 +92,7 @@ private void InitializeComponentPart6() {
             });
             toolStripMenuItem34.Name = For.StyleDefault;
             toolStripMenuItem34.Size = new global::System.Drawing.Size(118, 22);
-            toolStripMenuItem34.Text = String.TipAsynchronous;
+            toolStripMenuItem34.Text = StringHolder.TipAsynchronous;
             // toolStripMenuItem35
             toolStripMenuItem35.Name = AverageDomain.ArrayObject;
             toolStripMenuItem35.Size = new global::System.Drawing.Size(147, 22);

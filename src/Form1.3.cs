@@ -243,7 +243,7 @@ namespace BanjoKazooieLevelEditor
             this.cheatoToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.cheato1ToolStripMenuItem, this.cheato2ToolStripMenuItem, this.cheato3ToolStripMenuItem });
             this.cheatoToolStripMenuItem.Name = Support.Mousemove;
             this.cheatoToolStripMenuItem.Size = new System.Drawing.Size(123, 22);
-            this.cheatoToolStripMenuItem.Text = Assembly.MsocbvcrCurrent;
+            this.cheatoToolStripMenuItem.Text = Properties.Assembly.MsocbvcrCurrent;
             // 
             // cheato1ToolStripMenuItem
             // 

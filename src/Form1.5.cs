@@ -12,8 +12,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Tao.OpenGl;
 
-using nQuant;
 using BanjoKazooieLevelEditor.Properties;
+using File = System.IO.File;
+using Control = System.Windows.Forms.Control;
 using System.Globalization;
 namespace BanjoKazooieLevelEditor
 {
@@ -126,7 +127,7 @@ namespace BanjoKazooieLevelEditor
         {
             // Set before readINI and any other parsing so numbers use '.' as the decimal separator
             // whatever the user's locale.
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             InitializeComponent();
             // The GL context must exist before world.InitGl issues GL calls.
             LevelViewer.InitializeContexts();

@@ -9,7 +9,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using nQuant;
 
 using BanjoKazooieLevelEditor.Properties;
 
@@ -208,24 +207,24 @@ namespace BanjoKazooieLevelEditor
             this.floatsamToolStripMenuItem1 = new ToolStripMenuItem();
             this.snowmansHatToolStripMenuItem1 = new ToolStripMenuItem();
             this.destroyedJiggyToolStripMenuItem1 = new ToolStripMenuItem();
-            this.selectMode_btn = new Button();
-            this.createMode_btn = new Button();
+            this.selectMode_btn = new System.Windows.Forms.Button();
+            this.createMode_btn = new System.Windows.Forms.Button();
             this.CamSpeed_tb = new TrackBar();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.label2 = new Label();
             this.baseLevel_tb = new TextBox();
             this.extraModel_tb = new TextBox();
             this.label3 = new Label();
-            this.replaceModelEx_btn = new Button();
-            this.replaceModel_btn = new Button();
+            this.replaceModelEx_btn = new System.Windows.Forms.Button();
+            this.replaceModel_btn = new System.Windows.Forms.Button();
             this.label4 = new Label();
-            this.clearAll_btn = new Button();
+            this.clearAll_btn = new System.Windows.Forms.Button();
             this.groupBox1 = new GroupBox();
-            this.clear_btn = new Button();
+            this.clear_btn = new System.Windows.Forms.Button();
             this.openFileDialog1 = new OpenFileDialog();
             this.openFileDialog2 = new OpenFileDialog();
             this.saveFileDialog = new SaveFileDialog();
-            this.importModel_btn = new Button();
+            this.importModel_btn = new System.Windows.Forms.Button();
             this.replaceSetup_ofd = new OpenFileDialog();
             this.saveSetupFileDialog = new SaveFileDialog();
             this.openSetupFileDialog = new OpenFileDialog();

@@ -13,7 +13,7 @@ namespace BanjoKazooieLevelEditor
         private ListView map_lv;
         private ColumnHeader columnHeader1;
         private ColumnHeader columnHeader2;
-        private Button update_btn;
+        private System.Windows.Forms.Button update_btn;
         private IContainer components = null;
 
         public byte[] rom;
@@ -40,7 +40,7 @@ namespace BanjoKazooieLevelEditor
             this.map_lv = new ListView();
             this.columnHeader1 = new ColumnHeader();
             this.columnHeader2 = new ColumnHeader();
-            this.update_btn = new Button();
+            this.update_btn = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // map_lv

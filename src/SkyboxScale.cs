@@ -7,7 +7,7 @@ namespace BanjoKazooieLevelEditor
 {
     public partial class SkyboxScale : Form
     {
-        private Button ok_btn;
+        private System.Windows.Forms.Button ok_btn;
         private Label label1;
         private TextBox scale_tb;
         private IContainer components = null;
@@ -32,9 +32,24 @@ namespace BanjoKazooieLevelEditor
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// Takes the scale as the box shows it: hexadecimal when the display format is, otherwise
+        /// decimal. Text that is not a number keeps the dialog open.
+        /// </summary>
+        private void ok_btn_Click(object sender, EventArgs e)
+        {
+            bool hex = InfoAcl.Source.StartsWith("X", StringComparison.OrdinalIgnoreCase);
+            short value;
+            if (short.TryParse(scale_tb.Text, hex ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out value))
+            {
+                size = value;
+                Close();
+            }
+        }
+
         private void InitializeComponent()
         {
-            ok_btn = new Button();
+            ok_btn = new System.Windows.Forms.Button();
             label1 = new Label();
             scale_tb = new TextBox();
             SuspendLayout();

@@ -25,6 +25,7 @@ namespace BanjoKazooieLevelEditor
         public int CULLBOTH = 50;
         public bool hasAlpha = false;
         public int palSize = 16;
+        public int offset = 0;
 
         public TextureGL(int w_, int h_, byte[] pixels_, int cms_, int cmt_, String name_)
         {

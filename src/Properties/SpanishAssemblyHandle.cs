@@ -45,6 +45,10 @@ namespace BanjoKazooieLevelEditor
         public static string Mousemove = UnregisterInternal.Get(7240);
     }
 
+}
+
+namespace BanjoKazooieLevelEditor.Properties
+{
     /// <summary>
     /// This Assembly is the editor's own class, not System.Reflection.Assembly; it holds table
     /// entry 7248.

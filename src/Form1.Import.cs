@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace BanjoKazooieLevelEditor
+{
+    public partial class Form1
+    {
+        private void importObjToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void importModel_btn_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void createApplyPatchByuuBPSToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}

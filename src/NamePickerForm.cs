@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace BanjoKazooieLevelEditor
+{
+    /// <summary>
+    /// Lists names and keeps the one the user double-clicks or confirms with OK in chosen; closing
+    /// without a choice leaves chosen null. Shown again, it starts with no choice.
+    /// </summary>
+    public class NamePickerForm : Form
+    {
+        protected ListBox names_lb = new ListBox();
+        protected string chosen = null;
+
+        public NamePickerForm(IEnumerable<string> names)
+        {
+            System.Windows.Forms.Button ok_btn = new System.Windows.Forms.Button();
+            names_lb.Dock = DockStyle.Fill;
+            foreach (string name in names)
+                names_lb.Items.Add(name);
+            names_lb.DoubleClick += (s, e) => choose();
+            ok_btn.Text = "OK";
+            ok_btn.Dock = DockStyle.Bottom;
+            ok_btn.Click += (s, e) => choose();
+            Controls.Add(names_lb);
+            Controls.Add(ok_btn);
+            ClientSize = new System.Drawing.Size(260, 320);
+            StartPosition = FormStartPosition.CenterParent;
+            Shown += (s, e) => { chosen = null; names_lb.ClearSelected(); };
+        }
+
+        protected void choose()
+        {
+            if (names_lb.SelectedIndex == -1)
+                return;
+            chosen = (string)names_lb.SelectedItem;
+            Close();
+        }
+    }
+
+    public class MusicReassignment : NamePickerForm
+    {
+        public string newTrack = "";
+
+        public MusicReassignment(List<BKMusicMap> tracks) : base(tracks.ConvertAll(t => t.trackName))
+        {
+            Text = "Music";
+            FormClosed += (s, e) => newTrack = chosen ?? "";
+        }
+    }
+
+    public class SceneReassignmentForm : NamePickerForm
+    {
+        public string newLevel = "";
+
+        public SceneReassignmentForm(List<BKLevelDigit> levels) : base(levels.ConvertAll(l => l.levelName))
+        {
+            Text = "Level";
+            FormClosed += (s, e) => newLevel = chosen ?? "";
+        }
+    }
+
+    public class SkyBoxReassignment : NamePickerForm
+    {
+        public object newBox = null;
+
+        public SkyBoxReassignment(List<BkSkyBoxDigit> boxes) : base(boxes.ConvertAll(b => b.name))
+        {
+            Text = "Skybox";
+            FormClosed += (s, e) => newBox = chosen;
+        }
+    }
+
+    public class ScenePickerForm : NamePickerForm
+    {
+        public object newMap = null;
+
+        public ScenePickerForm(List<BKSceneDigit> scenes) : base(scenes.ConvertAll(m => m.mapName))
+        {
+            Text = "Map";
+            FormClosed += (s, e) => newMap = chosen;
+        }
+    }
+}
