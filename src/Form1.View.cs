@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace BanjoKazooieLevelEditor
@@ -7,10 +8,13 @@ namespace BanjoKazooieLevelEditor
     {
         private void openRomToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                openRom(openFileDialog1.FileName);
         }
 
         private void loadSetupFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            LoadSetupFiles();
         }
 
         private void timer1_Tick_1(object sender, EventArgs e)
@@ -27,10 +31,13 @@ namespace BanjoKazooieLevelEditor
 
         private void Form1_Load(object sender, EventArgs e)
         {
+            if (LevelViewer.Height != 0)
+                world.SetView(LevelViewer.Height, LevelViewer.Width);
         }
 
         private void LevelViewer_Load(object sender, EventArgs e)
         {
+            LevelViewer.MakeCurrent();
         }
 
         private void LevelViewer_SizeChanged(object sender, EventArgs e)
@@ -122,6 +129,55 @@ namespace BanjoKazooieLevelEditor
         }
 
         /// <summary>
+        /// Loads the ROM, prepares it with PrepRom and extracts, decompressed, every known level's
+        /// setup file and its two level models into tmpDir under their own names.
+        /// </summary>
+        private void openRom(string path)
+        {
+            byte[] image = File.ReadAllBytes(path);
+            if (image.Length < 0xFA3FD0 || image[0xF19250] != 0x11 || image[0xF19251] != 0x72 || image[0xF37F90] != 0x11 || image[0xF37F91] != 0x72)
+            {
+                MessageBox.Show(path + " is not a ROM of the layout this editor reads.");
+                return;
+            }
+            inRom = path;
+            rom = image;
+            world.rom = rom;
+            PrepRom();
+            foreach (string name in SetupFilesValidator.names)
+            {
+                SetupFile level = new SetupFile(name, "");
+                extractAsset(level.pointer, name);
+                extractAsset(level.modelAPointer, level.baseLevel);
+                extractAsset(level.modelBPointer, level.baseLevel2);
+            }
+            initSetupFilesList();
+            foreach (ToolStripMenuItem item in new[] { openSetupFileToolStripMenuItem, loadSetupFileToolStripMenuItem, saveSetupFileToolStripMenuItem,
+                save_tsmi, saveAsRomToolStripMenuItem, knowAllMovesToolStripMenuItem, haveNoMovesToolStripMenuItem, setToolStripMenuItem,
+                musicSetupToolStripMenuItem, skyboxSetupToolStripMenuItem, renameLevelsToolStripMenuItem, levelAssignmentToolStripMenuItem })
+                item.Enabled = true;
+        }
+
+        /// <summary>
+        /// An asset table entry is a big-endian offset from 0x10CD0, and its slot ends where the
+        /// next entry starts. A slot that holds no compressed file is skipped.
+        /// </summary>
+        private void extractAsset(int pointer, string name)
+        {
+            int start = (rom[pointer] << 24 | rom[pointer + 1] << 16 | rom[pointer + 2] << 8 | rom[pointer + 3]) + 0x10CD0;
+            int end = (rom[pointer + 8] << 24 | rom[pointer + 9] << 16 | rom[pointer + 10] << 8 | rom[pointer + 11]) + 0x10CD0;
+            if (name == "" || start < 0x10CD0 || end <= start + 6 || end > rom.Length || rom[start] != 0x11 || rom[start + 1] != 0x72)
+                return;
+            byte[] slot = new byte[end - start];
+            Buffer.BlockCopy(rom, start, slot, 0, slot.Length);
+            GECompression comp = new GECompression();
+            comp.SetCompressedBuffer(slot, slot.Length);
+            int size = 0;
+            int length = slot.Length;
+            File.WriteAllBytes(tmpDir + name, comp.OutputDecompressedBuffer(ref size, ref length));
+        }
+
+        /// <summary>
         /// W, A, S and D move the camera while they are held. The form previews keys, so the same
         /// press can reach both the form and the view; setting a flag twice does no harm.
         /// </summary>
@@ -139,6 +195,8 @@ namespace BanjoKazooieLevelEditor
 
         private void readINI()
         {
+            // The settings file's name and layout are not known, so no setting is read and the
+            // defaults set above stay.
         }
     }
 }
