@@ -816,8 +816,11 @@ namespace BanjoKazooieLevelEditor
                 world.ReadSetupFile(file);
                 listDec = world.GetListDec(this.tmpDir + selectedFile.file);
                 newStart = listDec + 4;
+                world.objectsDList.Clear();
+                world.structsDList.Clear();
                 world.RenderScene(replacedModel, replacedModelEx);
                 world.renderObjects();
+                world.RenderCameras();
                 world.renderPicking();
                 Refresh();
             }

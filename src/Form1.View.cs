@@ -87,28 +87,34 @@ namespace BanjoKazooieLevelEditor
 
         private void LevelViewer_MouseDown(object sender, MouseEventArgs e)
         {
-            // The right button turns the camera while it is held.
+            // The right button turns the camera while it is held; the left one edits.
             if (e.Button == MouseButtons.Right)
                 RotateSceneClick = true;
+            else if (e.Button == MouseButtons.Left)
+                editMouseDown(e);
         }
 
         private void LevelViewer_MouseUp(object sender, MouseEventArgs e)
         {
             RotateSceneClick = false;
+            editMouseUp();
         }
 
         private void LevelViewer_MouseLeave(object sender, EventArgs e)
         {
             RotateSceneClick = false;
+            editMouseUp();
         }
 
         private void LevelViewer_MouseMove(object sender, MouseEventArgs e)
         {
+            editMouseMove(e);
         }
 
         private void Form1_MouseUp(object sender, MouseEventArgs e)
         {
             RotateSceneClick = false;
+            editMouseUp();
         }
 
         private void CamSpeed_tb_Scroll(object sender, EventArgs e)

@@ -10,7 +10,7 @@ namespace BanjoKazooieLevelEditor
     public class NamePickerForm : Form
     {
         protected ListBox names_lb = new ListBox();
-        protected string chosen = null;
+        public string chosen = null;
 
         public NamePickerForm(IEnumerable<string> names)
         {
