@@ -1,13 +1,30 @@
 namespace BanjoKazooieLevelEditor
 {
     /// <summary>
-    /// Maps an object name to the index of its picture in Form1's objectImages_il.
+    /// Maps an object name to the index of its picture in Form1's objectImages_il; a name with no
+    /// picture of its own gets the general item picture.
     /// </summary>
     class ImageLookUp
     {
         public int name2ImageID(string objectName)
         {
-            return 0;
+            switch (objectName)
+            {
+                case "Jiggy":
+                    return 2;
+                case "Note":
+                    return 4;
+                case "Honeycomb":
+                    return 8;
+                case "Red Feather":
+                    return 9;
+                case "Gold Feather":
+                    return 10;
+                case "Egg":
+                    return 17;
+                default:
+                    return 1;
+            }
         }
     }
 }
