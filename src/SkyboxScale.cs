@@ -34,15 +34,18 @@ namespace BanjoKazooieLevelEditor
 
         /// <summary>
         /// Takes the scale as the box shows it: hexadecimal when the display format is, otherwise
-        /// decimal. Text that is not a number keeps the dialog open.
+        /// decimal. The scale is a 16-bit field, so a negative scale shown as eight hex digits and
+        /// values up to 0xFFFF are taken as its bits. Text that is not such a number keeps the
+        /// dialog open.
         /// </summary>
         private void ok_btn_Click(object sender, EventArgs e)
         {
             bool hex = InfoAcl.Source.StartsWith("X", StringComparison.OrdinalIgnoreCase);
-            short value;
-            if (short.TryParse(scale_tb.Text, hex ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out value))
+            int value;
+            if (int.TryParse(scale_tb.Text, hex ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out value)
+                && value >= short.MinValue && value <= ushort.MaxValue)
             {
-                size = value;
+                size = unchecked((short)value);
                 Close();
             }
         }
