@@ -20,8 +20,9 @@ namespace BanjoKazooieLevelEditor.Tests
             // to 0xF37F82; the setup region from 0xF37F90 ends at the header at 0xF9CAE0.
             Put(rom, 0xF19250, Compress(Pattern(0x10A40, 1)));
             Put(rom, 0xF362EB, Compress(Pattern(0x400, 2)));
-            Put(rom, 0xF37F90, Compress(Pattern(0xE900, 3)));
-            byte[] tables = new byte[0x98C00];
+            // Set Save File patches the file at 0xF37F90 up to 0x98BAE.
+            Put(rom, 0xF37F90, Compress(Pattern(0x98C00, 3)));
+            byte[] tables = new byte[0x16600];
             FillToolTables(tables);
             Put(rom, 0xF9CAE0, Compress(tables));
             BuildLevel(rom);

@@ -89,11 +89,6 @@ namespace BanjoKazooieLevelEditor.Tests
         public void SetSaveFileWritesTheChosenMapAtItsThreeOffsets()
         {
             byte[] image = TestRom.Build();
-            // StartLevel writes up to 0x98BAE of the file at 0xF37F90, past Build's 0xE900 bytes.
-            byte[] code = new byte[0x98C00];
-            for (int i = 0; i < code.Length; i++)
-                code[i] = (byte)(i % 241);
-            TestRom.Put(image, Setup, TestRom.Compress(code));
             var form = Loaded(image, out string path);
             Modal.Drive(() => Ui.Call(form, "setToolStripMenuItem_Click", null, EventArgs.Empty), f =>
             {
@@ -103,6 +98,7 @@ namespace BanjoKazooieLevelEditor.Tests
             }, Close, Close);
 
             byte[] file = Kept(form, path);
+            byte[] code = TestRom.Decompress(image, Setup, Tables - Setup);
             code[0x3E17B] = code[0x986FA] = code[0x98BAE] = 13;
             Assert.Equal(code, TestRom.Decompress(file, Setup, Tables - Setup));
         }
