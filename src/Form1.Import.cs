@@ -7,10 +7,14 @@ namespace BanjoKazooieLevelEditor
     {
         private void importObjToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            using (ModelImportForm form = new ModelImportForm())
+                form.ShowDialog();
         }
 
         private void importModel_btn_Click(object sender, EventArgs e)
         {
+            using (ModelImportForm form = new ModelImportForm())
+                form.ShowDialog();
         }
 
         private void createApplyPatchByuuBPSToolStripMenuItem_Click(object sender, EventArgs e)
