@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Tao.OpenGl;
 using Xunit;
@@ -107,6 +108,31 @@ namespace BanjoKazooieLevelEditor.Tests
             Assert.True(import.isectboxtri(c, h, new[] { new float[] { 2.5f, 0, 0 }, new float[] { 0, 2.5f, 0 }, new float[] { 0, 0, 2.5f } }));
             // Bounding boxes overlap, but the plane x + y + z = 3.5 passes the corner.
             Assert.False(import.isectboxtri(c, h, new[] { new float[] { 3.5f, 0, 0 }, new float[] { 0, 3.5f, 0 }, new float[] { 0, 0, 3.5f } }));
+        }
+
+        [Fact]
+        public void PatchRecreatesTheModifiedRomAndRefusesAnotherRom()
+        {
+            string dir = Ui.TempDir();
+            byte[] original = new byte[3000], modified = new byte[3100];
+            for (int i = 0; i < original.Length; i++)
+                original[i] = (byte)(i * 31);
+            original.CopyTo(modified, 0);
+            modified[10] ^= 0xFF;
+            modified[3050] = 7;
+            File.WriteAllBytes(dir + "a.z64", original);
+            File.WriteAllBytes(dir + "b.z64", modified);
+            using (var form = new Form1())
+            {
+                Ui.Call(form, "CreatePatchFile", dir + "a.z64", dir + "b.z64", dir + "p.pat");
+                Ui.Call(form, "ApplyPatchFile", dir + "a.z64", dir + "p.pat", dir + "c.z64");
+                Assert.Equal(modified, File.ReadAllBytes(dir + "c.z64"));
+                original[5] ^= 1;
+                File.WriteAllBytes(dir + "x.z64", original);
+                var ex = Assert.Throws<TargetInvocationException>(() => Ui.Call(form, "ApplyPatchFile", dir + "x.z64", dir + "p.pat", dir + "d.z64"));
+                Assert.IsType<InvalidDataException>(ex.InnerException);
+                Assert.False(File.Exists(dir + "d.z64"));
+            }
         }
 
         static byte[] Slice(byte[] data, int start, int length)
