@@ -37,6 +37,8 @@ namespace BanjoKazooieLevelEditor
             float[] large = { float.MinValue, float.MinValue, float.MinValue };
             int[] cache = new int[64];
             int texEntry = -1;
+            // 0xBB sets the texture coordinate scale, 0x8000 being a half; without it the scale is one.
+            float scaleS = 1f, scaleT = 1f;
 
             Gl.glPushMatrix();
             Gl.glTranslatef(x, y, z);
@@ -59,6 +61,11 @@ namespace BanjoKazooieLevelEditor
                         int index = (be32(data, off + 4) & 0xFFFFFF) / 0x10;
                         for (int k = slot; k < slot + (data[off + 2] >> 2) && k < 64; k++, index++)
                             cache[k] = index;
+                    }
+                    else if (command == 0xBB)
+                    {
+                        scaleS = be16(data, off + 4) / 65536f;
+                        scaleT = be16(data, off + 6) / 65536f;
                     }
                     else if (command == 0xFD)
                     {
@@ -91,7 +98,7 @@ namespace BanjoKazooieLevelEditor
                             }
                             Gl.glColor4f(data[at + 12] / 255f, data[at + 13] / 255f, data[at + 14] / 255f, data[at + 15] / 255f);
                             if (tex != null)
-                                Gl.glTexCoord2f((short)be16(data, at + 8) / 32f / tex.width, (short)be16(data, at + 10) / 32f / tex.height);
+                                Gl.glTexCoord2f((short)be16(data, at + 8) * scaleS / 32f / tex.width, (short)be16(data, at + 10) * scaleT / 32f / tex.height);
                             Gl.glVertex3f(pos[0], pos[1], pos[2]);
                         }
                         Gl.glEnd();
