@@ -82,6 +82,20 @@ namespace BanjoKazooieLevelEditor
             return cameraSection(new List<ObjectData>(), new List<ObjectData>());
         }
 
+        /// <summary>
+        /// The cube range from the header: lowest x, y, z, then highest x, y, z.
+        /// </summary>
+        public int[] GetRange(string path)
+        {
+            init(path);
+            if (data.Length < 26 || data[0] != 1 || data[1] != 1)
+                throw new InvalidDataException("Not a level setup file");
+            var range = new int[6];
+            for (int i = 0; i < 6; i++)
+                range[i] = s32(2 + i * 4);
+            return range;
+        }
+
         private int cameraSection(List<ObjectData> objects, List<ObjectData> structs)
         {
             if (data.Length < 26 || data[0] != 1 || data[1] != 1)

@@ -12,11 +12,21 @@ namespace BanjoKazooieLevelEditor
     /// </summary>
     class SetupFileWritter
     {
-        public void write(string path, List<ObjectData> objects, List<ObjectData> structs, List<byte> camBytes)
+        /// <summary>
+        /// The cube range is the given one (lowest x, y, z, then highest x, y, z, as
+        /// SetupFileReader.GetRange returns it), widened to hold every item; with none given it is
+        /// just wide enough for the items.
+        /// </summary>
+        public void write(string path, List<ObjectData> objects, List<ObjectData> structs, List<byte> camBytes, int[] range = null)
         {
             int[] low = { 0, 0, 0 };
             int[] high = { 0, 0, 0 };
-            bool first = true;
+            bool first = range == null;
+            if (range != null)
+            {
+                low = new[] { range[0], range[1], range[2] };
+                high = new[] { range[3], range[4], range[5] };
+            }
             foreach (ObjectData obj in all(objects, structs))
             {
                 int[] cube = cubeOf(obj);
@@ -73,7 +83,7 @@ namespace BanjoKazooieLevelEditor
         {
             long before = new FileInfo(path).Length;
             var reader = new SetupFileReader();
-            reader.init(path);
+            int[] range = reader.GetRange(path);
             ArrayList read = reader.ReadSetupFile();
             var objects = (List<ObjectData>)read[0];
             var structs = (List<ObjectData>)read[1];
@@ -83,7 +93,7 @@ namespace BanjoKazooieLevelEditor
                     structs.RemoveAt(structs.Count - 1);
                 else
                     objects.RemoveAt(objects.Count - 1);
-                write(path, objects, structs, (List<byte>)read[2]);
+                write(path, objects, structs, (List<byte>)read[2], range);
             }
         }
 
