@@ -8,6 +8,79 @@ namespace BanjoKazooieLevelEditor.Tests
 {
     public class SaveTests
     {
+        /// <summary>
+        /// Opens a ROM file with a new form and loads its level, as LevelTests.OpenLevel does.
+        /// </summary>
+        static Form1 Reopen(string rom)
+        {
+            var form = new Form1();
+            form.Show();
+            Application.DoEvents();
+            Ui.Call(form, "openRom", rom);
+            var list = Ui.Field<Form>(form, "osff");
+            list.Shown += (s, e) =>
+            {
+                Ui.SetField(list, "selected", 0);
+                list.Close();
+            };
+            Ui.Call(form, "loadSetupFileToolStripMenuItem_Click", form, System.EventArgs.Empty);
+            return form;
+        }
+
+        static void Click(Form1 form, string handler)
+        {
+            Ui.Call(form, handler, form, System.EventArgs.Empty);
+        }
+
+        [Fact]
+        public void SavingTheLevelIntoTheRomKeepsAMovedObjectWhenTheRomIsOpenedAgain()
+        {
+            string rom;
+            using (Form1 form = LevelTests.OpenLevel())
+            {
+                var world = Ui.Field<World>(form, "world");
+                // The test ROM's setup slot has two bytes to spare; this move still fits.
+                world.objects[1].locX = 512;
+                List<string> dialogs = Ui.CloseDialogs(form);
+                Click(form, "save_tsmi_Click");
+                Assert.Empty(dialogs);
+                rom = Ui.Field<string>(form, "inRom");
+                Assert.Equal(File.ReadAllBytes(rom), world.rom);
+            }
+            using (Form1 again = Reopen(rom))
+            {
+                var world = Ui.Field<World>(again, "world");
+                Assert.Equal(new[] { "Honeycomb", "Jiggy", "" }, world.objects.ConvertAll(o => o.objectName));
+                Assert.Equal(512, world.objects[1].locX);
+                Assert.Equal("Note", world.structs[0].objectName);
+            }
+        }
+
+        [Fact]
+        public void SavingWithoutALevelOrWithASetupTooLargeForItsSlotSaysSoAndLeavesTheRomAsItWas()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                List<string> dialogs = Ui.CloseDialogs(form);
+                Click(form, "save_tsmi_Click");
+                Assert.Single(dialogs);
+            }
+            using (Form1 form = LevelTests.OpenLevel())
+            {
+                var world = Ui.Field<World>(form, "world");
+                for (int i = 0; i < 200; i++)
+                    world.objects.Add(new ObjectData((short)(i * 7919), (short)(i * 31), (short)(i * 13 % 900), (short)(i * 101 % 900), (short)(i * 57 % 900), 0, 100, (short)(i * 4099)));
+                string rom = Ui.Field<string>(form, "inRom");
+                byte[] before = File.ReadAllBytes(rom);
+                List<string> dialogs = Ui.CloseDialogs(form);
+                Click(form, "save_tsmi_Click");
+                Assert.Single(dialogs);
+                Assert.Equal(before, File.ReadAllBytes(rom));
+                Assert.Equal(before, world.rom);
+            }
+        }
+
         [Fact]
         public void WriterGivesBackTheBytesItReadAndKeepsTheCubeRange()
         {
@@ -51,6 +124,46 @@ namespace BanjoKazooieLevelEditor.Tests
             Assert.Empty((List<ObjectData>)read[1]);
             Assert.Equal(3, ((List<ObjectData>)read[0]).Count);
             Assert.Single((List<CameraObject>)read[3]);
+        }
+
+        [Fact]
+        public void SaveRomAsWritesTheRomThereAndLaterSavesGoThere()
+        {
+            using (Form1 form = LevelTests.OpenLevel())
+            {
+                string first = Ui.Field<string>(form, "inRom");
+                byte[] before = File.ReadAllBytes(first);
+                string copy = Ui.TempDir() + "copy.z64";
+                Ui.Call(form, "saveRomAs", copy);
+                Assert.Equal(before, File.ReadAllBytes(copy));
+                Ui.Field<World>(form, "world").objects[0].locY = -300;
+                Click(form, "save_tsmi_Click");
+                Assert.Equal(before, File.ReadAllBytes(first));
+                Assert.NotEqual(before, File.ReadAllBytes(copy));
+            }
+        }
+
+        [Fact]
+        public void ASetupFileSavedOutCanBeLoadedIntoTheLevelAgain()
+        {
+            string path = Ui.TempDir() + "level.bksetup";
+            using (Form1 form = LevelTests.OpenLevel())
+            {
+                var world = Ui.Field<World>(form, "world");
+                world.objects[1].locZ = 777;
+                world.structs.Clear();
+                Ui.Call(form, "writeSetup", path);
+            }
+            using (Form1 form = LevelTests.OpenLevel())
+            {
+                Ui.Call(form, "openSetup", path);
+                var world = Ui.Field<World>(form, "world");
+                Assert.Equal(777, world.objects[1].locZ);
+                Assert.Empty(world.structs);
+                Assert.Equal(world.objects.Count, world.objectsDList.Count);
+                Assert.Empty(world.structsDList);
+                Assert.Equal(world.cameras.Count, world.cameraDList.Count);
+            }
         }
     }
 }
