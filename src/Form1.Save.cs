@@ -56,18 +56,68 @@ namespace BanjoKazooieLevelEditor
 
         private void replaceModel_btn_Click(object sender, EventArgs e)
         {
+            if (changeLM_ofd.ShowDialog() == DialogResult.OK)
+                chooseModel(changeLM_ofd.FileName, false);
         }
 
         private void replaceModelEx_btn_Click(object sender, EventArgs e)
         {
+            if (changeLM_ofd.ShowDialog() == DialogResult.OK)
+                chooseModel(changeLM_ofd.FileName, true);
         }
 
         private void clear_btn_Click(object sender, EventArgs e)
         {
+            replacedModel = "";
+            replacedModelEx = "";
+            baseLevel_tb.Text = "";
+            extraModel_tb.Text = "";
+            renderLevelModels();
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (selectedFile == null)
+            {
+                MessageBox.Show("No level is loaded.");
+                return;
+            }
+            if (replacedModel == "" && replacedModelEx == "")
+            {
+                MessageBox.Show("Choose a base level or an extra model with \"<<\" first.");
+                return;
+            }
+            RomBuilder rb = new RomBuilder(rom);
+            string[] models = { replacedModel, replacedModelEx };
+            string[] originals = { selectedFile.baseLevel, selectedFile.baseLevel2 };
+            int[] pointers = { selectedFile.modelAPointer, selectedFile.modelBPointer };
+            for (int i = 0; i < 2; i++)
+            {
+                if (models[i] == "")
+                    continue;
+                int result;
+                try
+                {
+                    result = rb.insertModel(outDir, tmpDir + originals[i], models[i], pointers[i], extendBounds);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(models[i] + " could not be put into the ROM; the ROM was not changed. " + ex.Message);
+                    return;
+                }
+                if (result == 1)
+                {
+                    MessageBox.Show(models[i] + " is larger than the level's own model " + originals[i] + " or does not fit its place in the ROM; the ROM was not changed.");
+                    return;
+                }
+            }
+            rom = rb.rom.ToArray();
+            writeRom();
+            for (int i = 0; i < 2; i++)
+            {
+                if (models[i] != "")
+                    extractAsset(pointers[i], originals[i]);
+            }
         }
 
         private void levelBoundaryToolStripMenuItem_Click(object sender, EventArgs e)
@@ -142,6 +192,38 @@ namespace BanjoKazooieLevelEditor
             Refresh();
         }
 
+        private void chooseModel(string path, bool extra)
+        {
+            if (extra)
+            {
+                replacedModelEx = path;
+                extraModel_tb.Text = Path.GetFileName(path);
+            }
+            else
+            {
+                replacedModel = path;
+                baseLevel_tb.Text = Path.GetFileName(path);
+            }
+            renderLevelModels();
+        }
 
+        /// <summary>
+        /// RenderScene takes both level models from the pair once the first is set, so a model
+        /// that is not replaced is given as the level's own file.
+        /// </summary>
+        private void renderLevelModels()
+        {
+            string modelA = replacedModel;
+            string modelB = replacedModelEx;
+            if (world.file != null && (modelA != "" || modelB != ""))
+            {
+                if (modelA == "")
+                    modelA = tmpDir + world.file.baseLevel;
+                if (modelB == "")
+                    modelB = tmpDir + world.file.baseLevel2;
+            }
+            world.RenderScene(modelA, modelB);
+            Refresh();
+        }
     }
 }

@@ -32,6 +32,13 @@ namespace BanjoKazooieLevelEditor.Tests
             Ui.Call(form, handler, form, System.EventArgs.Empty);
         }
 
+        static byte[] Slot(byte[] rom, int pointer)
+        {
+            int start = 0x10CD0 + (rom[pointer] << 24 | rom[pointer + 1] << 16 | rom[pointer + 2] << 8 | rom[pointer + 3]);
+            int end = 0x10CD0 + (rom[pointer + 8] << 24 | rom[pointer + 9] << 16 | rom[pointer + 10] << 8 | rom[pointer + 11]);
+            return TestRom.Decompress(rom, start, end - start);
+        }
+
         [Fact]
         public void SavingTheLevelIntoTheRomKeepsAMovedObjectWhenTheRomIsOpenedAgain()
         {
@@ -163,6 +170,41 @@ namespace BanjoKazooieLevelEditor.Tests
                 Assert.Equal(world.objects.Count, world.objectsDList.Count);
                 Assert.Empty(world.structsDList);
                 Assert.Equal(world.cameras.Count, world.cameraDList.Count);
+            }
+        }
+
+        [Fact]
+        public void ChangeLMPutsTheChosenModelIntoTheRomAndRefusesOneLargerThanTheLevelsOwn()
+        {
+            using (Form1 form = LevelTests.OpenLevel())
+            {
+                string dir = Ui.TempDir();
+                byte[] model = TestRom.Model(-800, 50, 800, true);
+                File.WriteAllBytes(dir + "new.bin", model);
+                var larger = new List<byte>(model);
+                larger.AddRange(new byte[64]);
+                File.WriteAllBytes(dir + "large.bin", larger.ToArray());
+                string rom = Ui.Field<string>(form, "inRom");
+
+                Ui.Call(form, "chooseModel", dir + "new.bin", false);
+                Assert.Equal("new.bin", Ui.Field<TextBox>(form, "baseLevel_tb").Text);
+                List<string> dialogs = Ui.CloseDialogs(form);
+                Click(form, "button1_Click");
+                Assert.Empty(dialogs);
+                // The level's own 0x18-byte bounds block, at the offset the word at 0x10 gives, is
+                // kept.
+                byte[] expected = (byte[])model.Clone();
+                byte[] own = TestRom.Model(-1500, -100, 1500, true);
+                int block = model[0x12] << 8 | model[0x13];
+                System.Array.Copy(own, block, expected, block, 0x18);
+                Assert.Equal(expected, Slot(File.ReadAllBytes(rom), 0x10420));
+
+                byte[] before = File.ReadAllBytes(rom);
+                Click(form, "clear_btn_Click");
+                Ui.Call(form, "chooseModel", dir + "large.bin", true);
+                Click(form, "button1_Click");
+                Assert.Single(dialogs);
+                Assert.Equal(before, File.ReadAllBytes(rom));
             }
         }
     }
