@@ -122,10 +122,17 @@ namespace BanjoKazooieLevelEditor
 
         private void levelBoundaryToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            levelBoundaryToolStripMenuItem.Checked = !levelBoundaryToolStripMenuItem.Checked;
+            drawLevelBoundary = levelBoundaryToolStripMenuItem.Checked;
+            world.drawLevelBoundary = drawLevelBoundary;
+            Refresh();
         }
 
         private void levelStatsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!lsf.Visible)
+                lsf.Show(this);
+            lsf.Activate();
         }
 
         /// <summary>

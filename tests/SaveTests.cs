@@ -207,5 +207,37 @@ namespace BanjoKazooieLevelEditor.Tests
                 Assert.Equal(before, File.ReadAllBytes(rom));
             }
         }
+
+        [Fact]
+        public void LevelBoundaryTogglesTheItemAndTheDrawing()
+        {
+            using (Form1 form = LevelTests.OpenLevel())
+            {
+                Click(form, "levelBoundaryToolStripMenuItem_Click");
+                Assert.True(Ui.Field<ToolStripMenuItem>(form, "levelBoundaryToolStripMenuItem").Checked);
+                Assert.True(Ui.Field<World>(form, "world").drawLevelBoundary);
+                Click(form, "levelBoundaryToolStripMenuItem_Click");
+                Assert.False(Ui.Field<World>(form, "world").drawLevelBoundary);
+            }
+        }
+
+        [Fact]
+        public void LevelStatsShowsTheCountsEachFrameAndOpensAgainAfterClosing()
+        {
+            using (Form1 form = LevelTests.OpenLevel())
+            {
+                Click(form, "levelStatsToolStripMenuItem_Click");
+                var stats = Ui.Field<Form>(form, "lsf");
+                Ui.Call(form, "camera");
+                // The hidden names read "", so the object of an unknown ID counts as objectsA and
+                // shared.
+                Assert.Equal("Platforms: 0\nStructs A: 0\nStructs B: 0\nStructs C: 0\nShared: 1\nObjects A: 1", Ui.Field<Label>(stats, "stats_lbl").Text);
+                stats.Close();
+                Assert.False(stats.Visible);
+                Ui.Call(form, "camera");
+                Click(form, "levelStatsToolStripMenuItem_Click");
+                Assert.True(stats.Visible);
+            }
+        }
     }
 }
