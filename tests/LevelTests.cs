@@ -8,15 +8,15 @@ namespace BanjoKazooieLevelEditor.Tests
     public class LevelTests
     {
         /// <summary>
-        /// Opens the test ROM through File › Load Rom's own code and loads its level through
-        /// File › Load new level, choosing the first file in the list.
+        /// Opens the test ROM, or the given ROM file, through File › Load Rom's own code and loads
+        /// its level through File › Load new level, choosing the first file in the list.
         /// </summary>
-        public static Form1 OpenLevel()
+        public static Form1 OpenLevel(string rom = null)
         {
             var form = new Form1();
             form.Show();
             Application.DoEvents();
-            Ui.Call(form, "openRom", TestRom.Write(Ui.TempDir()));
+            Ui.Call(form, "openRom", rom ?? TestRom.Write(Ui.TempDir()));
             var list = Ui.Field<Form>(form, "osff");
             list.Shown += (s, e) =>
             {

@@ -8,25 +8,6 @@ namespace BanjoKazooieLevelEditor.Tests
 {
     public class SaveTests
     {
-        /// <summary>
-        /// Opens a ROM file with a new form and loads its level, as LevelTests.OpenLevel does.
-        /// </summary>
-        static Form1 Reopen(string rom)
-        {
-            var form = new Form1();
-            form.Show();
-            Application.DoEvents();
-            Ui.Call(form, "openRom", rom);
-            var list = Ui.Field<Form>(form, "osff");
-            list.Shown += (s, e) =>
-            {
-                Ui.SetField(list, "selected", 0);
-                list.Close();
-            };
-            Ui.Call(form, "loadSetupFileToolStripMenuItem_Click", form, System.EventArgs.Empty);
-            return form;
-        }
-
         static void Click(Form1 form, string handler)
         {
             Ui.Call(form, handler, form, System.EventArgs.Empty);
@@ -46,19 +27,19 @@ namespace BanjoKazooieLevelEditor.Tests
             using (Form1 form = LevelTests.OpenLevel())
             {
                 var world = Ui.Field<World>(form, "world");
-                // The test ROM's setup slot has two bytes to spare; this move still fits.
-                world.objects[1].locX = 512;
+                world.objects[1].locX = 2500;
                 List<string> dialogs = Ui.CloseDialogs(form);
                 Click(form, "save_tsmi_Click");
                 Assert.Empty(dialogs);
                 rom = Ui.Field<string>(form, "inRom");
                 Assert.Equal(File.ReadAllBytes(rom), world.rom);
             }
-            using (Form1 again = Reopen(rom))
+            using (Form1 again = LevelTests.OpenLevel(rom))
             {
                 var world = Ui.Field<World>(again, "world");
-                Assert.Equal(new[] { "Honeycomb", "Jiggy", "" }, world.objects.ConvertAll(o => o.objectName));
-                Assert.Equal(512, world.objects[1].locX);
+                // Objects are kept by cube, so the moved Jiggy now comes last.
+                Assert.Equal(new[] { "Honeycomb", "", "Jiggy" }, world.objects.ConvertAll(o => o.objectName));
+                Assert.Equal(2500, world.objects[2].locX);
                 Assert.Equal("Note", world.structs[0].objectName);
             }
         }

@@ -29,7 +29,8 @@ namespace BanjoKazooieLevelEditor.Tests
                 if (files.TryGetValue(entry, out file))
                 {
                     Put(rom, 0x10CD0 + cursor, file);
-                    cursor += (file.Length + 7) & ~7;
+                    // Each slot keeps some room, so an edited level still fits when saved.
+                    cursor += ((file.Length + 7) & ~7) + 0x200;
                 }
             }
         }
