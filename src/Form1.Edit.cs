@@ -499,8 +499,11 @@ namespace BanjoKazooieLevelEditor
             }
             var entryPoints = new List<EntryPoint>();
             for (int i = 0; i < 0x100; i++)
-                if (new WarpLocation(i).name != "")
-                    entryPoints.Add(new EntryPoint(new WarpLocation(i).name, i));
+            {
+                string name = new WarpLocation(i).name;
+                if (name != "")
+                    entryPoints.Add(new EntryPoint(name, i));
+            }
             var picker = new NamePickerForm(entryPoints.ConvertAll(p => p.name));
             picker.Text = "Warp Entry Point";
             picker.ShowDialog();

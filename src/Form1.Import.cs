@@ -14,8 +14,7 @@ namespace BanjoKazooieLevelEditor
 
         private void importModel_btn_Click(object sender, EventArgs e)
         {
-            using (ModelImportForm form = new ModelImportForm())
-                form.ShowDialog();
+            importObjToolStripMenuItem_Click(sender, e);
         }
 
         /// <summary>

@@ -31,8 +31,7 @@ namespace BanjoKazooieLevelEditor
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            if (LevelViewer.Height != 0)
-                world.SetView(LevelViewer.Height, LevelViewer.Width);
+            LevelViewer_SizeChanged(sender, e);
         }
 
         private void LevelViewer_Load(object sender, EventArgs e)
@@ -40,6 +39,9 @@ namespace BanjoKazooieLevelEditor
             LevelViewer.MakeCurrent();
         }
 
+        /// <summary>
+        /// SetView divides by the height, so a minimised view is skipped.
+        /// </summary>
         private void LevelViewer_SizeChanged(object sender, EventArgs e)
         {
             if (LevelViewer.Height != 0)
@@ -48,14 +50,12 @@ namespace BanjoKazooieLevelEditor
 
         private void Form1_SizeChanged(object sender, EventArgs e)
         {
-            if (LevelViewer.Height != 0)
-                world.SetView(LevelViewer.Height, LevelViewer.Width);
+            LevelViewer_SizeChanged(sender, e);
         }
 
         private void Form1_ResizeEnd(object sender, EventArgs e)
         {
-            if (LevelViewer.Height != 0)
-                world.SetView(LevelViewer.Height, LevelViewer.Width);
+            LevelViewer_SizeChanged(sender, e);
         }
 
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)

@@ -88,6 +88,11 @@ namespace BanjoKazooieLevelEditor
         public int[] GetRange(string path)
         {
             init(path);
+            return range();
+        }
+
+        private int[] range()
+        {
             if (data.Length < 26 || data[0] != 1 || data[1] != 1)
                 throw new InvalidDataException("Not a level setup file");
             var range = new int[6];
@@ -98,11 +103,10 @@ namespace BanjoKazooieLevelEditor
 
         private int cameraSection(List<ObjectData> objects, List<ObjectData> structs)
         {
-            if (data.Length < 26 || data[0] != 1 || data[1] != 1)
-                throw new InvalidDataException("Not a level setup file");
+            int[] cubeRange = range();
             long cubes = 1;
             for (int axis = 0; axis < 3; axis++)
-                cubes *= (long)s32(2 + 12 + axis * 4) - s32(2 + axis * 4) + 1;
+                cubes *= (long)cubeRange[3 + axis] - cubeRange[axis] + 1;
             int at = 26;
             for (long cube = 0; cube < cubes; cube++)
             {
