@@ -68,40 +68,21 @@ namespace BanjoKazooieLevelEditor
     /// Lists the extracted level setup files. selected is the index the user opens with a
     /// double-click or OK, or -1 when the dialog closes without a choice.
     /// </summary>
-    class OpenSetFileForm : Form
+    class OpenSetFileForm : NamePickerForm
     {
         public int selected = -1;
-        private ListBox files_lb = new ListBox();
 
-        public OpenSetFileForm()
+        public OpenSetFileForm() : base(new string[0])
         {
-            var open_btn = new System.Windows.Forms.Button();
             Text = "Load Level";
-            ClientSize = new System.Drawing.Size(300, 360);
-            StartPosition = FormStartPosition.CenterParent;
-            files_lb.Dock = DockStyle.Fill;
-            files_lb.DoubleClick += (s, e) => choose();
-            open_btn.Text = "Open";
-            open_btn.Dock = DockStyle.Bottom;
-            open_btn.Click += (s, e) => choose();
-            Controls.Add(files_lb);
-            Controls.Add(open_btn);
-            Shown += (s, e) => selected = -1;
+            FormClosed += (s, e) => selected = chosen == null ? -1 : names_lb.SelectedIndex;
         }
 
         public void DisplayFiles(ArrayList files)
         {
-            files_lb.Items.Clear();
+            names_lb.Items.Clear();
             foreach (SetupFile file in files)
-                files_lb.Items.Add(file.description + "  (" + file.file + ")");
-        }
-
-        private void choose()
-        {
-            if (files_lb.SelectedIndex == -1)
-                return;
-            selected = files_lb.SelectedIndex;
-            Close();
+                names_lb.Items.Add(file.description + "  (" + file.file + ")");
         }
     }
 }

@@ -1,25 +1,9 @@
 namespace BanjoKazooieLevelEditor
 {
     /// <summary>
-    /// A picked face. Each gets the next colour ID of its own counter, which reset restarts for
-    /// every pick.
+    /// A picked face.
     /// </summary>
-    class Face
+    class Face : PickColour<Face>
     {
-        public byte[] m_colorID = new byte[3];
-        static int next = 1;
-
-        public Face()
-        {
-            m_colorID[0] = (byte)(next & 0xFF);
-            m_colorID[1] = (byte)((next >> 8) & 0xFF);
-            m_colorID[2] = (byte)((next >> 16) & 0xFF);
-            next++;
-        }
-
-        public static void reset()
-        {
-            next = 1;
-        }
     }
 }

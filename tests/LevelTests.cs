@@ -20,8 +20,8 @@ namespace BanjoKazooieLevelEditor.Tests
             var list = Ui.Field<Form>(form, "osff");
             list.Shown += (s, e) =>
             {
-                Ui.SetField(list, "selected", 0);
-                list.Close();
+                Ui.Field<ListBox>(list, "names_lb").SelectedIndex = 0;
+                Ui.Call(list, "choose");
             };
             Ui.Call(form, "loadSetupFileToolStripMenuItem_Click", form, System.EventArgs.Empty);
             return form;
