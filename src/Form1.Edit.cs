@@ -106,7 +106,6 @@ namespace BanjoKazooieLevelEditor
         {
             disableAllModes();
             disableAllSubModes();
-            deselect_btn_Click(sender, e);
             createMode = true;
             createMode_btn.BackColor = SystemColors.ActiveCaption;
         }
@@ -520,7 +519,8 @@ namespace BanjoKazooieLevelEditor
         }
 
         /// <summary>
-        /// Every ID that ObjectData names is a template, kept with the objects or the structs.
+        /// Every ID that ObjectData names is an object template; it names no struct, so everyStruct
+        /// stays empty.
         /// </summary>
         private void populateAddObjectList()
         {
@@ -530,7 +530,7 @@ namespace BanjoKazooieLevelEditor
             {
                 ObjectData obj = new ObjectData((short)id, 0, 0, 0, 0, 0, 100, 0x190C);
                 if (obj.objectName != "")
-                    (obj.isStruct ? everyStruct : everyObject).Add(obj);
+                    everyObject.Add(obj);
             }
         }
 

@@ -170,8 +170,8 @@ namespace BanjoKazooieLevelEditor
         /// </summary>
         private void extractAsset(int pointer, string name)
         {
-            int start = (rom[pointer] << 24 | rom[pointer + 1] << 16 | rom[pointer + 2] << 8 | rom[pointer + 3]) + 0x10CD0;
-            int end = (rom[pointer + 8] << 24 | rom[pointer + 9] << 16 | rom[pointer + 10] << 8 | rom[pointer + 11]) + 0x10CD0;
+            int start = BigEndian.Read32(rom, pointer) + 0x10CD0;
+            int end = BigEndian.Read32(rom, pointer + 8) + 0x10CD0;
             if (name == "" || start < 0x10CD0 || end <= start + 6 || end > rom.Length || rom[start] != 0x11 || rom[start + 1] != 0x72)
                 return;
             byte[] slot = new byte[end - start];

@@ -12,16 +12,8 @@ namespace BanjoKazooieLevelEditor
             {
                 case "Jiggy":
                     return 2;
-                case "Note":
-                    return 4;
                 case "Honeycomb":
                     return 8;
-                case "Red Feather":
-                    return 9;
-                case "Gold Feather":
-                    return 10;
-                case "Egg":
-                    return 17;
                 default:
                     return 1;
             }

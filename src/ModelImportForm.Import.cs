@@ -27,7 +27,9 @@ namespace BanjoKazooieLevelEditor
         /// </summary>
         public byte[] Int16ToByteArray(short value)
         {
-            return new byte[] { (byte)(value >> 8), (byte)value };
+            byte[] bytes = new byte[2];
+            BigEndian.Set16(bytes, 0, value);
+            return bytes;
         }
 
         /// <summary>
@@ -321,11 +323,7 @@ namespace BanjoKazooieLevelEditor
             int palSize = palette.Count <= 16 ? 16 : 256;
             List<byte> data = new List<byte>();
             for (int i = 0; i < palSize; i++)
-            {
-                ushort c = i < palette.Count ? palette[i] : (ushort)0;
-                data.Add((byte)(c >> 8));
-                data.Add((byte)c);
-            }
+                BigEndian.Add16(data, i < palette.Count ? palette[i] : 0);
             bool hasAlpha = false;
             for (int i = 0; i < colours.Length; i++)
             {
@@ -455,14 +453,14 @@ namespace BanjoKazooieLevelEditor
                 while (textureData.Count % 8 != 0)
                     textureData.Add(0);
             }
-            AddInt32(file, textureData.Count);
-            AddInt16(file, textures.Count);
-            AddInt16(file, 0);
+            BigEndian.Add32(file, textureData.Count);
+            BigEndian.Add16(file, textures.Count);
+            BigEndian.Add16(file, 0);
             foreach (TextureGL texture in textures)
             {
-                AddInt32(file, texture.offset);
-                AddInt16(file, texture.palSize == 16 ? 1 : 2);
-                AddInt16(file, 0);
+                BigEndian.Add32(file, texture.offset);
+                BigEndian.Add16(file, texture.palSize == 16 ? 1 : 2);
+                BigEndian.Add16(file, 0);
                 file.Add((byte)texture.width);
                 file.Add((byte)texture.height);
                 file.AddRange(new byte[6]);
@@ -506,31 +504,31 @@ namespace BanjoKazooieLevelEditor
             int commands = dlLocation / 8;
 
             Align(file);
-            SetInt32(file, 0x0C, file.Count);
-            AddInt32(file, commands);
-            AddInt32(file, 0);
+            BigEndian.Set32(file, 0x0C, file.Count);
+            BigEndian.Add32(file, commands);
+            BigEndian.Add32(file, 0);
             for (int i = 0; i < dlLocation; i++)
                 file.Add(dl[i]);
 
             Align(file);
-            SetInt32(file, 0x10, file.Count);
+            BigEndian.Set32(file, 0x10, file.Count);
             AddVertexSetup(file, triangles);
 
             Align(file);
-            SetInt32(file, 0x1C, file.Count);
+            BigEndian.Set32(file, 0x1C, file.Count);
             file.AddRange(collision);
 
             // One geometry command, 3 (draw display list), for all commands: type, offset of the
             // next command (0 = last), first command, command count.
             Align(file);
-            SetInt32(file, 0x04, file.Count);
-            AddInt32(file, 3);
-            AddInt32(file, 0);
-            AddInt16(file, 0);
-            AddInt16(file, commands);
+            BigEndian.Set32(file, 0x04, file.Count);
+            BigEndian.Add32(file, 3);
+            BigEndian.Add32(file, 0);
+            BigEndian.Add16(file, 0);
+            BigEndian.Add16(file, commands);
 
-            SetInt16(file, 0x30, triangles.Count);
-            SetInt16(file, 0x32, triangles.Count * 3);
+            BigEndian.Set16(file, 0x30, triangles.Count);
+            BigEndian.Set16(file, 0x32, triangles.Count * 3);
             Align(file);
             return file.ToArray();
         }
@@ -567,24 +565,24 @@ namespace BanjoKazooieLevelEditor
                 }
             }
             for (int k = 0; k < 3; k++)
-                AddInt16(file, min[k]);
+                BigEndian.Add16(file, min[k]);
             for (int k = 0; k < 3; k++)
-                AddInt16(file, max[k]);
+                BigEndian.Add16(file, max[k]);
             for (int k = 0; k < 3; k++)
-                AddInt16(file, centre[k]);
-            AddInt16(file, ToShort(fromCentre));
-            AddInt16(file, triangles.Count * 3);
-            AddInt16(file, ToShort(fromOrigin));
+                BigEndian.Add16(file, centre[k]);
+            BigEndian.Add16(file, ToShort(fromCentre));
+            BigEndian.Add16(file, triangles.Count * 3);
+            BigEndian.Add16(file, ToShort(fromOrigin));
             foreach (TriangleGL triangle in triangles)
             {
                 foreach (VertGL v in triangle.verts)
                 {
-                    AddInt16(file, v.x);
-                    AddInt16(file, v.y);
-                    AddInt16(file, v.z);
-                    AddInt16(file, 0);
-                    AddInt16(file, v.u);
-                    AddInt16(file, v.v);
+                    BigEndian.Add16(file, v.x);
+                    BigEndian.Add16(file, v.y);
+                    BigEndian.Add16(file, v.z);
+                    BigEndian.Add16(file, 0);
+                    BigEndian.Add16(file, v.u);
+                    BigEndian.Add16(file, v.v);
                     file.Add(v.r);
                     file.Add(v.g);
                     file.Add(v.b);
@@ -596,31 +594,6 @@ namespace BanjoKazooieLevelEditor
         private static double Square(double value)
         {
             return value * value;
-        }
-
-        private void AddInt16(List<byte> file, int value)
-        {
-            file.AddRange(Int16ToByteArray((short)value));
-        }
-
-        private static void AddInt32(List<byte> file, int value)
-        {
-            file.Add((byte)(value >> 24));
-            file.Add((byte)(value >> 16));
-            file.Add((byte)(value >> 8));
-            file.Add((byte)value);
-        }
-
-        private static void SetInt16(List<byte> file, int at, int value)
-        {
-            file[at] = (byte)(value >> 8);
-            file[at + 1] = (byte)value;
-        }
-
-        private static void SetInt32(List<byte> file, int at, int value)
-        {
-            SetInt16(file, at, value >> 16);
-            SetInt16(file, at + 2, value);
         }
 
         private static void Align(List<byte> file)

@@ -37,48 +37,4 @@ namespace BanjoKazooieLevelEditor
             Close();
         }
     }
-
-    public class MusicReassignment : NamePickerForm
-    {
-        public string newTrack = "";
-
-        public MusicReassignment(List<BKMusicMap> tracks) : base(tracks.ConvertAll(t => t.trackName))
-        {
-            Text = "Music";
-            FormClosed += (s, e) => newTrack = chosen ?? "";
-        }
-    }
-
-    public class SceneReassignmentForm : NamePickerForm
-    {
-        public string newLevel = "";
-
-        public SceneReassignmentForm(List<BKLevelDigit> levels) : base(levels.ConvertAll(l => l.levelName))
-        {
-            Text = "Level";
-            FormClosed += (s, e) => newLevel = chosen ?? "";
-        }
-    }
-
-    public class SkyBoxReassignment : NamePickerForm
-    {
-        public object newBox = null;
-
-        public SkyBoxReassignment(List<BkSkyBoxDigit> boxes) : base(boxes.ConvertAll(b => b.name))
-        {
-            Text = "Skybox";
-            FormClosed += (s, e) => newBox = chosen;
-        }
-    }
-
-    public class ScenePickerForm : NamePickerForm
-    {
-        public object newMap = null;
-
-        public ScenePickerForm(List<BKSceneDigit> scenes) : base(scenes.ConvertAll(m => m.mapName))
-        {
-            Text = "Map";
-            FormClosed += (s, e) => newMap = chosen;
-        }
-    }
 }

@@ -23,10 +23,6 @@ namespace BanjoKazooieLevelEditor
         public byte b18;
         public byte b19;
         public BoundingBox bb = new BoundingBox(-25, -25, -25, 25, 25, 25);
-        /// <summary>
-        /// True for the IDs that the table knows as structs rather than objects.
-        /// </summary>
-        public bool isStruct;
 
         public ObjectData(short objectID_, short specialScript_, short locX_, short locY_, short locZ_, short rot_, short size_, short script_)
         {
@@ -49,7 +45,6 @@ namespace BanjoKazooieLevelEditor
             objectName = "";
             modelFile = "";
             extraModel = "";
-            isStruct = false;
             // Only IDs known to be the game's own are listed. No object model is extracted from
             // the ROM, so every entry draws World's marker.
             switch ((ushort)objectID)
@@ -62,22 +57,6 @@ namespace BanjoKazooieLevelEditor
                     break;
                 case 0x52:
                     objectName = "Jiggy";
-                    break;
-                case 0x1640:
-                    objectName = "Note";
-                    isStruct = true;
-                    break;
-                case 0x1650:
-                    objectName = "Egg";
-                    isStruct = true;
-                    break;
-                case 0x1660:
-                    objectName = "Red Feather";
-                    isStruct = true;
-                    break;
-                case 0x1670:
-                    objectName = "Gold Feather";
-                    isStruct = true;
                     break;
             }
         }

@@ -146,12 +146,12 @@ namespace BanjoKazooieLevelEditor
 
         private int u16(int at)
         {
-            return (data[at] << 8) | data[at + 1];
+            return BigEndian.Read16(data, at);
         }
 
         private int s32(int at)
         {
-            return (data[at] << 24) | (data[at + 1] << 16) | (data[at + 2] << 8) | data[at + 3];
+            return BigEndian.Read32(data, at);
         }
 
         private float f32(int at)

@@ -39,7 +39,7 @@ namespace BanjoKazooieLevelEditor
             }
             var bytes = new List<byte> { 1, 1 };
             foreach (int value in new[] { low[0], low[1], low[2], high[0], high[1], high[2] })
-                bytes.AddRange(new[] { (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value });
+                BigEndian.Add32(bytes, value);
             for (int x = low[0]; x <= high[0]; x++)
                 for (int y = low[1]; y <= high[1]; y++)
                     for (int z = low[2]; z <= high[2]; z++)
@@ -120,10 +120,7 @@ namespace BanjoKazooieLevelEditor
         {
             var bytes = new byte[values.Length * 2];
             for (int i = 0; i < values.Length; i++)
-            {
-                bytes[i * 2] = (byte)(values[i] >> 8);
-                bytes[i * 2 + 1] = (byte)values[i];
-            }
+                BigEndian.Set16(bytes, i * 2, values[i]);
             return bytes;
         }
     }

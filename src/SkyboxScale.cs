@@ -13,8 +13,8 @@ namespace BanjoKazooieLevelEditor
         private IContainer components = null;
 
         /// <summary>
-        /// Default handed back to the caller; the dialog shown here never assigns it, so it keeps
-        /// this initial value.
+        /// Handed back to the caller: the scale taken by OK, or this initial value when the dialog
+        /// is closed without one.
         /// </summary>
         public short size = 0x3F80;
 
@@ -33,16 +33,14 @@ namespace BanjoKazooieLevelEditor
         }
 
         /// <summary>
-        /// Takes the scale as the box shows it: hexadecimal when the display format is, otherwise
-        /// decimal. The scale is a 16-bit field, so a negative scale shown as eight hex digits and
+        /// Takes the scale as a decimal number, as the box shows it. The scale is a 16-bit field, so
         /// values up to 0xFFFF are taken as its bits. Text that is not such a number keeps the
         /// dialog open.
         /// </summary>
         private void ok_btn_Click(object sender, EventArgs e)
         {
-            bool hex = InfoAcl.Source.StartsWith("X", StringComparison.OrdinalIgnoreCase);
             int value;
-            if (int.TryParse(scale_tb.Text, hex ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out value)
+            if (int.TryParse(scale_tb.Text, out value)
                 && value >= short.MinValue && value <= ushort.MaxValue)
             {
                 size = unchecked((short)value);

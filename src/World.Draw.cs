@@ -25,12 +25,12 @@ namespace BanjoKazooieLevelEditor
             byte[] data = File.ReadAllBytes(path);
             if (data.Length < 0x34 || data[3] != 0x0B)
                 return new BoundingBox(-25, -25, -25, 25, 25, 25);
-            int off = be32(data, 0x0C) + 8;
-            int count = be16(data, off - 6);
-            int vertStart = be32(data, 0x10) + 0x18;
-            int vertCount = be16(data, 0x32);
-            int texSetup = be16(data, 0x08);
-            int texCount = texSetup > 0 && texSetup + 8 <= data.Length ? be16(data, texSetup + 4) : 0;
+            int off = BigEndian.Read32(data, 0x0C) + 8;
+            int count = BigEndian.Read16(data, off - 6);
+            int vertStart = BigEndian.Read32(data, 0x10) + 0x18;
+            int vertCount = BigEndian.Read16(data, 0x32);
+            int texSetup = BigEndian.Read16(data, 0x08);
+            int texCount = texSetup > 0 && texSetup + 8 <= data.Length ? BigEndian.Read16(data, texSetup + 4) : 0;
             int texData = texSetup + 8 + texCount * 16;
 
             float[] small = { float.MaxValue, float.MaxValue, float.MaxValue };
@@ -58,21 +58,21 @@ namespace BanjoKazooieLevelEditor
                     if (command == 0x04)
                     {
                         int slot = Math.Min(data[off + 1] >> 1, 0x3F);
-                        int index = (be32(data, off + 4) & 0xFFFFFF) / 0x10;
+                        int index = (BigEndian.Read32(data, off + 4) & 0xFFFFFF) / 0x10;
                         for (int k = slot; k < slot + (data[off + 2] >> 2) && k < 64; k++, index++)
                             cache[k] = index;
                     }
                     else if (command == 0xBB)
                     {
-                        scaleS = be16(data, off + 4) / 65536f;
-                        scaleT = be16(data, off + 6) / 65536f;
+                        scaleS = BigEndian.Read16(data, off + 4) / 65536f;
+                        scaleT = BigEndian.Read16(data, off + 6) / 65536f;
                     }
                     else if (command == 0xFD)
                     {
-                        int address = be32(data, off + 4) & 0xFFFFFF;
+                        int address = BigEndian.Read32(data, off + 4) & 0xFFFFFF;
                         for (int t = 0; t < texCount; t++)
                         {
-                            if (be32(data, texSetup + 8 + t * 16) == address)
+                            if (BigEndian.Read32(data, texSetup + 8 + t * 16) == address)
                             {
                                 texEntry = t;
                                 bindTexture(path, data, texSetup + 8 + t * 16, texData);
@@ -90,7 +90,7 @@ namespace BanjoKazooieLevelEditor
                             int at = vertStart + cache[data[off + v] / 2] * 0x10;
                             if (at + 0x10 > vertStart + vertCount * 0x10)
                                 continue;
-                            float[] pos = { (short)be16(data, at), (short)be16(data, at + 2), (short)be16(data, at + 4) };
+                            float[] pos = { (short)BigEndian.Read16(data, at), (short)BigEndian.Read16(data, at + 2), (short)BigEndian.Read16(data, at + 4) };
                             for (int a = 0; a < 3; a++)
                             {
                                 small[a] = Math.Min(small[a], pos[a]);
@@ -98,7 +98,7 @@ namespace BanjoKazooieLevelEditor
                             }
                             Gl.glColor4f(data[at + 12] / 255f, data[at + 13] / 255f, data[at + 14] / 255f, data[at + 15] / 255f);
                             if (tex != null)
-                                Gl.glTexCoord2f((short)be16(data, at + 8) * scaleS / 32f / tex.width, (short)be16(data, at + 10) * scaleT / 32f / tex.height);
+                                Gl.glTexCoord2f((short)BigEndian.Read16(data, at + 8) * scaleS / 32f / tex.width, (short)BigEndian.Read16(data, at + 10) * scaleT / 32f / tex.height);
                             Gl.glVertex3f(pos[0], pos[1], pos[2]);
                         }
                         Gl.glEnd();
@@ -124,12 +124,12 @@ namespace BanjoKazooieLevelEditor
             if (!File.Exists(path))
                 return;
             byte[] data = File.ReadAllBytes(path);
-            if (data.Length < 0x34 || data[3] != 0x0B || be32(data, 0x10) + 12 > data.Length)
+            if (data.Length < 0x34 || data[3] != 0x0B || BigEndian.Read32(data, 0x10) + 12 > data.Length)
                 return;
-            int at = be32(data, 0x10);
+            int at = BigEndian.Read32(data, 0x10);
             float[] b = new float[6];
             for (int i = 0; i < 6; i++)
-                b[i] = (short)be16(data, at + i * 2);
+                b[i] = (short)BigEndian.Read16(data, at + i * 2);
             Gl.glPushMatrix();
             Gl.glTranslatef(x, y, z);
             Gl.glRotatef(rot, 0.0f, 1.0f, 0.0f);
@@ -174,11 +174,11 @@ namespace BanjoKazooieLevelEditor
                 {
                     int colour;
                     if (colours == 16)
-                        colour = be16(data, start + ((data[pixels + p / 2] >> (p % 2 == 0 ? 4 : 0)) & 0xF) * 2);
+                        colour = BigEndian.Read16(data, start + ((data[pixels + p / 2] >> (p % 2 == 0 ? 4 : 0)) & 0xF) * 2);
                     else if (colours == 256)
-                        colour = be16(data, start + data[pixels + p] * 2);
+                        colour = BigEndian.Read16(data, start + data[pixels + p] * 2);
                     else
-                        colour = be16(data, start + p * 2);
+                        colour = BigEndian.Read16(data, start + p * 2);
                     rgba[p * 4] = (byte)(((colour >> 11) & 0x1F) * 255 / 31);
                     rgba[p * 4 + 1] = (byte)(((colour >> 6) & 0x1F) * 255 / 31);
                     rgba[p * 4 + 2] = (byte)(((colour >> 1) & 0x1F) * 255 / 31);
@@ -201,21 +201,11 @@ namespace BanjoKazooieLevelEditor
 
             public TextureEntry(byte[] data, int entry)
             {
-                offset = be32(data, entry);
-                type = be16(data, entry + 4);
+                offset = BigEndian.Read32(data, entry);
+                type = BigEndian.Read16(data, entry + 4);
                 width = data[entry + 8];
                 height = data[entry + 9];
             }
-        }
-
-        private static int be16(byte[] data, int at)
-        {
-            return (data[at] << 8) | data[at + 1];
-        }
-
-        private static int be32(byte[] data, int at)
-        {
-            return (data[at] << 24) | (data[at + 1] << 16) | (data[at + 2] << 8) | data[at + 3];
         }
 
         /// <summary>

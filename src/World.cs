@@ -292,7 +292,7 @@ namespace BanjoKazooieLevelEditor {
                         }
                     }
                     else {
-                        drawHelper(obj, false, true);
+                        drawHelper(obj, true, true);
                     }
 
                     Gl.glEndList();

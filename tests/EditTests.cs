@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Tao.OpenGl;
 using Xunit;
 
 namespace BanjoKazooieLevelEditor.Tests
@@ -21,6 +22,23 @@ namespace BanjoKazooieLevelEditor.Tests
             var view = Ui.Field<Control>(form, "LevelViewer");
             Ui.Call(form, "LevelViewer_MouseDown", view, Left(view.Width / 2, view.Height / 2));
             return form;
+        }
+
+        /// <summary>
+        /// Clicks where the camera shows the item's position.
+        /// </summary>
+        static void ClickOn(Form1 form, ObjectData obj)
+        {
+            var view = Ui.Field<Tao.Platform.Windows.SimpleOpenGlControl>(form, "LevelViewer");
+            view.MakeCurrent();
+            Ui.Call(form, "applyCamera");
+            double[] model = new double[16], projection = new double[16];
+            int[] viewport = new int[4];
+            Gl.glGetDoublev(Gl.GL_MODELVIEW_MATRIX, model);
+            Gl.glGetDoublev(Gl.GL_PROJECTION_MATRIX, projection);
+            Gl.glGetIntegerv(Gl.GL_VIEWPORT, viewport);
+            Glu.gluProject(obj.locX, obj.locY, obj.locZ, model, projection, viewport, out double x, out double y, out double z);
+            Ui.Call(form, "LevelViewer_MouseDown", view, Left((int)x, view.Height - (int)y));
         }
 
         [Fact]
@@ -120,6 +138,49 @@ namespace BanjoKazooieLevelEditor.Tests
                 Assert.Empty(world.objects);
                 Assert.Empty(world.structs);
                 Assert.Empty(world.objectsDList);
+            }
+        }
+
+        [Fact]
+        public void AStructRebuiltAfterAnEditAndThenDuplicatedKeepsOneListPerStruct()
+        {
+            using (Form1 form = LevelTests.OpenLevel())
+            {
+                World world = Ui.Field<World>(form, "world");
+                ClickOn(form, world.structs[0]);
+                Assert.Equal(1, world.objType);
+                var y = Ui.Field<TextBox>(form, "updateY_tb");
+                y.Text = "250";
+                Ui.Call(form, "updateY_tb_Leave", y, EventArgs.Empty);
+                Ui.Call(form, "camera");
+                Ui.Call(form, "duplicate_btn_Click", form, EventArgs.Empty);
+                uint copy = world.structsDList[world.structsDList.Count - 1];
+                Ui.Call(form, "deselect_btn_Click", form, EventArgs.Empty);
+                Ui.Call(form, "camera");
+                Assert.Equal(new uint[] { world.structsDList[0], copy }, world.structsDList);
+                Assert.Equal(2, world.structs.Count);
+            }
+        }
+
+        [Fact]
+        public void WarpEntryPointInTheCreateMenuGivesTheSelectionTheChosenLocation()
+        {
+            World world;
+            using (Form1 form = SelectJiggy(out world))
+            {
+                ObjectData jiggy = world.GetSelectedObject();
+                Ui.Call(form, "createMode_btn_Click", form, EventArgs.Empty);
+                var menu = Ui.Field<ContextMenuStrip>(form, "contextMenuStrip1");
+                Ui.Call(form, "LevelViewer_MouseDown", form, Left(10, 10));
+                Assert.True(menu.Visible);
+                menu.Close();
+                Modal.Drive(() => Ui.Call(form, "warpEntryPointToolStripMenuItem_Click", form, EventArgs.Empty), f =>
+                {
+                    var names = Ui.Field<ListBox>(f, "names_lb");
+                    names.SelectedItem = "CCW Mumbo's Skull";
+                    Ui.Call(f, "choose");
+                });
+                Assert.Equal(5, jiggy.specialScript);
             }
         }
 

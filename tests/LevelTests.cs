@@ -38,7 +38,7 @@ namespace BanjoKazooieLevelEditor.Tests
                 var world = Ui.Field<World>(form, "world");
                 Assert.Equal(TestRom.Level, world.file.file);
                 Assert.Equal(new[] { "Honeycomb", "Jiggy", "" }, world.objects.ConvertAll(o => o.objectName));
-                Assert.Equal("Note", world.structs[0].objectName);
+                Assert.Equal(0x1640, world.structs[0].objectID);
                 Assert.Equal(90, world.objects[1].rot);
                 Assert.Equal(500f, world.cameras[0].y);
                 Assert.Equal(3, world.objectsDList.Count);

@@ -40,7 +40,7 @@ namespace BanjoKazooieLevelEditor.Tests
                 // Objects are kept by cube, so the moved Jiggy now comes last.
                 Assert.Equal(new[] { "Honeycomb", "", "Jiggy" }, world.objects.ConvertAll(o => o.objectName));
                 Assert.Equal(2500, world.objects[2].locX);
-                Assert.Equal("Note", world.structs[0].objectName);
+                Assert.Equal(0x1640, world.structs[0].objectID);
             }
         }
 
@@ -211,8 +211,8 @@ namespace BanjoKazooieLevelEditor.Tests
                 var stats = Ui.Field<Form>(form, "lsf");
                 Ui.Call(form, "camera");
                 // The hidden names read "", so the object of an unknown ID counts as objectsA and
-                // shared.
-                Assert.Equal("Platforms: 0\nStructs A: 0\nStructs B: 0\nStructs C: 0\nShared: 1\nObjects A: 1", Ui.Field<Label>(stats, "stats_lbl").Text);
+                // shared, and the struct, which ObjectData does not name, as every struct kind.
+                Assert.Equal("Platforms: 0\nStructs A: 1\nStructs B: 1\nStructs C: 1\nShared: 2\nObjects A: 1", Ui.Field<Label>(stats, "stats_lbl").Text);
                 stats.Close();
                 Assert.False(stats.Visible);
                 Ui.Call(form, "camera");

@@ -36,7 +36,7 @@ namespace BanjoKazooieLevelEditor.Tests
         }
 
         /// <summary>
-        /// A Jiggy, a Honeycomb and an object of an unknown ID, a Note struct, and one camera.
+        /// A Jiggy, a Honeycomb and an object of an unknown ID, a struct, and one camera.
         /// </summary>
         public static byte[] Setup()
         {

@@ -1,25 +1,7 @@
-using System.Collections;
 using System.Windows.Forms;
 
 namespace BanjoKazooieLevelEditor
 {
-    /// <summary>
-    /// Form1 keeps one of these; nothing in the editor shows it.
-    /// </summary>
-    class DirectoryForm : Form
-    {
-    }
-
-    /// <summary>
-    /// Made by Form1's extendRomToolStripMenuItem_Click, which no menu item is wired to.
-    /// </summary>
-    class ExtendRomForm : Form
-    {
-        public ExtendRomForm(string tmpDir, string outDir)
-        {
-        }
-    }
-
     /// <summary>
     /// Shows the counts World.getLevelStats takes. Closing it only hides it, so View › Level Stats
     /// can show it again.
@@ -61,28 +43,6 @@ namespace BanjoKazooieLevelEditor
                 Hide();
             }
             base.OnFormClosing(e);
-        }
-    }
-
-    /// <summary>
-    /// Lists the extracted level setup files. selected is the index the user opens with a
-    /// double-click or OK, or -1 when the dialog closes without a choice.
-    /// </summary>
-    class OpenSetFileForm : NamePickerForm
-    {
-        public int selected = -1;
-
-        public OpenSetFileForm() : base(new string[0])
-        {
-            Text = "Load Level";
-            FormClosed += (s, e) => selected = chosen == null ? -1 : names_lb.SelectedIndex;
-        }
-
-        public void DisplayFiles(ArrayList files)
-        {
-            names_lb.Items.Clear();
-            foreach (SetupFile file in files)
-                names_lb.Items.Add(file.description + "  (" + file.file + ")");
         }
     }
 }
