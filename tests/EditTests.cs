@@ -12,15 +12,11 @@ namespace BanjoKazooieLevelEditor.Tests
             return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
         }
 
-        /// <summary>
-        /// The Jiggy stands at the origin, which the starting camera shows in the view's centre.
-        /// </summary>
         static Form1 SelectJiggy(out World world)
         {
             Form1 form = LevelTests.OpenLevel();
             world = Ui.Field<World>(form, "world");
-            var view = Ui.Field<Control>(form, "LevelViewer");
-            Ui.Call(form, "LevelViewer_MouseDown", view, Left(view.Width / 2, view.Height / 2));
+            ClickOn(form, world.objects.Find(o => o.objectName == "Jiggy"));
             return form;
         }
 
