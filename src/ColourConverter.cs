@@ -424,7 +424,11 @@ namespace BanjoKazooieLevelEditor
             for (int i = 0; i < colours.Count; i++)
             {
 
-                double hDiff = colours[i].Hue - colour.Hue;
+                double hDiff = Math.Abs(colours[i].Hue - colour.Hue);
+                if (hDiff > 180)
+                {
+                    hDiff = 360 - hDiff;
+                }
                 double sDiff = colours[i].Saturation - colour.Saturation;
                 double vDiff = colours[i].Brightness - colour.Brightness;
 
