@@ -169,10 +169,10 @@ namespace BanjoKazooieLevelEditor
             this.importModel_btn.Click += new EventHandler(this.importModel_btn_Click);
             this.replaceSetup_ofd.FileName = "replaceSetup_ofd";
             this.replaceSetup_ofd.Filter = "BK Setup Files (*.bksetup)|*.bksetup";
-            this.saveSetupFileDialog.DefaultExt = "dff";
+            this.saveSetupFileDialog.DefaultExt = "bksetup";
             this.saveSetupFileDialog.FileName = "My_BK_Setup";
             this.saveSetupFileDialog.Filter = "BK Setub Files | *.bksetup";
-            this.openSetupFileDialog.DefaultExt = "dff";
+            this.openSetupFileDialog.DefaultExt = "bksetup";
             this.openSetupFileDialog.Filter = "BK Setub Files | *.bksetup";
             this.saveAsRomFileDialog.DefaultExt = BanjoKazooieLevelEditor.Properties.Resources.saveAsRomFileDialog_DefaultExt;
             base.AutoScaleDimensions = new SizeF(6f, 13f);
