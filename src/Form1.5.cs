@@ -648,6 +648,7 @@ namespace BanjoKazooieLevelEditor
 
                 RomBuilder rb = new RomBuilder((byte[])rom.Clone());
                 int newSetupSize = rb.insertDecompressedFile(outDir, "setup.gz", 0xF19250);
+                byte[] original = rom;
                 rom = rb.rom.ToArray();
                 world.rom = rom;
 
@@ -660,13 +661,9 @@ namespace BanjoKazooieLevelEditor
                 int romSize = 0x1C97;
 
 
-                // The block is copied upward byte by byte within the same array. Each source byte
-                // is read before it is overwritten only when newEndOfSetupFile is at or below
-                // start.
-                for (int i = 0; i < romSize; i++)
-                {
-                    rom[newEndOfSetupFile + i] = rom[start + i];
-                }
+                // The block is copied from the image as it was before the setup was inserted, so a
+                // longer setup that now covers the block's old place cannot corrupt it.
+                System.Array.Copy(original, start, rom, newEndOfSetupFile, romSize);
 
                 // Zeros fill up to 0xF37F90, where the setup region handled by KnowNoMoves and
                 // KnowAllMoves starts. A negative padding writes nothing.
@@ -742,6 +739,7 @@ namespace BanjoKazooieLevelEditor
 
                 RomBuilder rb = new RomBuilder((byte[])rom.Clone());
                 int newSetupSize = rb.insertDecompressedFile(outDir, "setup.gz", 0xF19250);
+                byte[] original = rom;
                 rom = rb.rom.ToArray();
                 world.rom = rom;
 
@@ -756,7 +754,7 @@ namespace BanjoKazooieLevelEditor
 
                 for (int i = 0; i < romSize; i++)
                 {
-                    rom[newEndOfSetupFile + i] = rom[start + i];
+                    rom[newEndOfSetupFile + i] = original[start + i];
                 }
 
                 int padding = 0xF37F90 - (newEndOfSetupFile + romSize);
