@@ -214,8 +214,8 @@ namespace BanjoKazooieLevelEditor {
             STri = CalcColGroup(STrisFind, STris, ref collision, ref k);
             WTri = CalcColGroup(WTrisFind, WTris, ref collision, ref k);
             ETri = CalcColGroup(ETrisFind, ETris, ref collision, ref k);
-            collision[k + 20] = (byte)((NTri + STri + WTri + ETri) >> 8);
-            collision[k + 21] = (byte)((NTri + STri + WTri + ETri));
+            collision[20] = (byte)((NTri + STri + WTri + ETri) >> 8);
+            collision[21] = (byte)((NTri + STri + WTri + ETri));
             // For each group the table holds a start index in entries followed by a count. For
             // example, with NTri = 5, STri = 3 and WTri = 2, the starts are 0, 5, 8 and 10. Bytes
             // 26-29 both hold NTri.
