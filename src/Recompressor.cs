@@ -52,12 +52,14 @@ namespace BanjoKazooieLevelEditor
                 // InjectIntoROM reads this list by position, so its list must be in the same order
                 // as wfs.
                 compressedFiles.Add(outDir + "\\" + wf.filename); // Added to the ArrayList
+                compressedModelAFiles.Add(outDir + "\\" + "temp" + compressedFiles.Count);
+                compressedModelBFiles.Add(outDir + "\\" + "temp2_" + compressedFiles.Count);
                 if (x.replacementModelFile != "")
                 {
                     string tempName;
                     // File.Copy fails if the target exists, so a leftover temp file is removed
                     // first.
-                    if (File.Exists(tempName = outDir + "\\" + "temp")) File.Delete(tempName);
+                    if (File.Exists(tempName = (string)compressedModelAFiles[compressedModelAFiles.Count - 1])) File.Delete(tempName);
                     File.Copy(wf.replacementModelFile, tempName);
                     string actualFileName = wf.replacementModelFile.Substring(wf.replacementModelFile.LastIndexOf('\\') + 1);
                     SetupFile setup = new SetupFile(wf.filename, "");
@@ -99,7 +101,7 @@ namespace BanjoKazooieLevelEditor
 
                         ReadStream.Close();
 
-                        FileStream WriteStream = File.Create(outDir + "\\" + "temp");
+                        FileStream WriteStream = File.Create(tempName);
                         BinaryWriter Write = new BinaryWriter(WriteStream);
                         Write.Write(stream);
 
@@ -112,7 +114,7 @@ namespace BanjoKazooieLevelEditor
                 if (x.replacementModelBFile != "")
                 {
                     string tempName;
-                    if (File.Exists(tempName = outDir + "\\" + "temp2")) File.Delete(tempName);
+                    if (File.Exists(tempName = (string)compressedModelBFiles[compressedModelBFiles.Count - 1])) File.Delete(tempName);
                     File.Copy(wf.replacementModelBFile, tempName);
                     string actualFileName = wf.replacementModelBFile.Substring(wf.replacementModelBFile.LastIndexOf('\\') + 1);
                     SetupFile setup = new SetupFile(wf.filename, "");
@@ -147,7 +149,7 @@ namespace BanjoKazooieLevelEditor
 
                         ReadStream.Close();
 
-                        FileStream WriteStream = File.Create(outDir + "\\" + "temp2");
+                        FileStream WriteStream = File.Create(tempName);
                         BinaryWriter Write = new BinaryWriter(WriteStream);
                         Write.Write(stream);
 
