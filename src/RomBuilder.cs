@@ -171,7 +171,7 @@ namespace BanjoKazooieLevelEditor
             FileInfo info = null;
             // The replacement is used only if it is no larger than the original model. Otherwise 1
             // is returned and the image is left unchanged.
-            if (!File.Exists(originalFile) || ((info = new FileInfo(originalFile)).Length >= modelData.Length))
+            if (File.Exists(originalFile) && ((info = new FileInfo(originalFile)).Length >= modelData.Length))
             {
                 BinaryReader reader = new BinaryReader(File.Open(originalFile, FileMode.Open));
                 len = (int)reader.BaseStream.Length;
