@@ -238,6 +238,8 @@ namespace BanjoKazooieLevelEditor
         }
         private void map_gv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             if (e.ColumnIndex == 0)
             {
                 spf.ShowDialog();
@@ -431,6 +433,8 @@ namespace BanjoKazooieLevelEditor
                                 map_gv.Columns[4].Width = 70;
                                 map_gv.Columns[5].Width = 220;
                                 map_gv.Columns[6].Width = 70;
+                                for (int i = 0; i < map_gv.Columns.Count; ++i)
+                                    map_gv.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
                                 break;
                             }
                         }

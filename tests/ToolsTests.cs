@@ -134,6 +134,8 @@ namespace BanjoKazooieLevelEditor.Tests
             {
                 grid = Ui.Field<DataGridView>(f, "map_gv");
                 Assert.Equal(new object[] { "CastleMain", "Sky Beehive", "3f80", "Sky Church", "3f00", "", "0" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+                // A double-click on a column header comes with row -1 and does nothing.
+                CellDoubleClick(f, 2, -1);
                 CellDoubleClick(f, 2, 1);
             }, f =>
             {
