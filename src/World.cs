@@ -1189,33 +1189,38 @@ namespace BanjoKazooieLevelEditor {
                 }
             }
 
-            // Structs are searched only when no selection existed before this call. If objects
-            // gave no match but a selection already existed, the earlier index is returned as an
-            // object.
-            if (selectedId == -1) {
-                for (int i = 0; i < structs.Count; i++) {
-                    ObjectData obj = (ObjectData)structs[i];
-                    if (obj.m_colorID[0] == pixel[0]) {
-                        if (obj.m_colorID[1] == pixel[1]) {
-                            if (obj.m_colorID[2] == pixel[2]) {
+            // Structs are searched next. If neither list matches but a selection already existed,
+            // that selection is kept and returned.
+            int structId = -1;
+            for (int i = 0; i < structs.Count; i++) {
+                ObjectData obj = (ObjectData)structs[i];
+                if (obj.m_colorID[0] == pixel[0]) {
+                    if (obj.m_colorID[1] == pixel[1]) {
+                        if (obj.m_colorID[2] == pixel[2]) {
 
-                                selectedId = i;
-                                break;
-                            }
+                            structId = i;
+                            break;
                         }
                     }
                 }
+            }
 
+            if (structId != -1 || selectedId == -1) {
                 // When nothing matches and nothing was selected before, an exception is thrown,
                 // which the caller can show as a prompt to select an object.
-                if (selectedId == -1)
+                if (structId == -1)
                 {
                     throw new Exception("Please Select an Object");
                 }
                 else
                 {
+                    selectedId = structId;
                     objType = 1;
                 }
+                setInitValues(structs[selectedId]);
+                return (ObjectData)structs[selectedId];
+            } else if (objType == 1)
+            {
                 setInitValues(structs[selectedId]);
                 return (ObjectData)structs[selectedId];
             } else
@@ -1789,7 +1794,7 @@ namespace BanjoKazooieLevelEditor {
                         Gl.glTexParameteri(Gl.GL_TEXTURE_2D, Gl.GL_TEXTURE_MIN_FILTER, Gl.GL_LINEAR);
                         Gl.glTexParameteri(Gl.GL_TEXTURE_2D, Gl.GL_TEXTURE_MAG_FILTER, Gl.GL_LINEAR);
 
-                        Gl.glTexImage2D(Gl.GL_TEXTURE_2D, 0, Gl.GL_RGBA, height, width, 0, Gl.GL_RGBA, Gl.GL_UNSIGNED_BYTE, tempData);
+                        Gl.glTexImage2D(Gl.GL_TEXTURE_2D, 0, Gl.GL_RGBA, width, height, 0, Gl.GL_RGBA, Gl.GL_UNSIGNED_BYTE, tempData);
 
 
                         Gl.glPushMatrix();
@@ -3414,6 +3419,7 @@ namespace BanjoKazooieLevelEditor {
             Glu.gluUnProject(mouseX, viewport[3] - y, depth[0], modelview, projection, viewport,
                 out posX, out posY, out posZ);
 
+            Gl.glPopMatrix();
 
             depth_ = depth[0];
 
