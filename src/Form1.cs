@@ -269,7 +269,7 @@ namespace BanjoKazooieLevelEditor
             Gl.glLoadIdentity();
             // Turns the height ratio back into width over height for the inset projection; 800x600
             // gives 1.333.
-            ratio = (100.0f / (float)(100.0f * ratio));
+            ratio = (100.0f / (100.0f * ratio));
             Glu.gluPerspective(45.0, 1.0f * ratio, 1.0, 100000.0);
 
             Gl.glMatrixMode(Gl.GL_MODELVIEW);
@@ -401,7 +401,7 @@ namespace BanjoKazooieLevelEditor
                 GECompression decompressFile = new GECompression();
                 decompressFile.SetCompressedBuffer(newfile, setupLength);
                 int buffSize = 0;
-                newfile = (byte[])decompressFile.OutputDecompressedBuffer(ref buffSize, ref setupLength);
+                newfile = decompressFile.OutputDecompressedBuffer(ref buffSize, ref setupLength);
                 // KnowNoMoves and KnowAllMoves differ only in the two bytes written here.
                 newfile[0xE84E] = 0xC3;
                 newfile[0xE84F] = 0xA0;
@@ -539,7 +539,7 @@ namespace BanjoKazooieLevelEditor
                 GECompression decompressFile = new GECompression();
                 decompressFile.SetCompressedBuffer(newfile, setupLength);
                 int buffSize = 0;
-                newfile = (byte[])decompressFile.OutputDecompressedBuffer(ref buffSize, ref setupLength);
+                newfile = decompressFile.OutputDecompressedBuffer(ref buffSize, ref setupLength);
                 // KnowNoMoves and KnowAllMoves differ only in the two bytes written here.
                 newfile[0xE84E] = 0x0F;
                 newfile[0xE84F] = 0x98;
@@ -623,7 +623,7 @@ namespace BanjoKazooieLevelEditor
                 GECompression decompressFile = new GECompression();
                 decompressFile.SetCompressedBuffer(newfile, length);
                 int buffSize = 0;
-                newfile = (byte[])decompressFile.OutputDecompressedBuffer(ref buffSize, ref length);
+                newfile = decompressFile.OutputDecompressedBuffer(ref buffSize, ref length);
 
 
                 // These offsets index the decompressed file, so they hold whatever size the
@@ -716,7 +716,7 @@ namespace BanjoKazooieLevelEditor
                 GECompression decompressFile = new GECompression();
                 decompressFile.SetCompressedBuffer(newfile, length);
                 int buffSize = 0;
-                newfile = (byte[])decompressFile.OutputDecompressedBuffer(ref buffSize, ref length);
+                newfile = decompressFile.OutputDecompressedBuffer(ref buffSize, ref length);
 
 
                 newfile[0x10A1C] = 0x00;
@@ -789,9 +789,7 @@ namespace BanjoKazooieLevelEditor
 
             SetupFilesValidator sfv = new SetupFilesValidator();
             sfl = sfv.validate();
-            // The cast needs the validator's result to be an ArrayList; anything else throws
-            // InvalidCastException.
-            osff.DisplayFiles((ArrayList)sfl);
+            osff.DisplayFiles(sfl);
         }
 
         private void LoadSetupFiles()

@@ -115,11 +115,11 @@ namespace BanjoKazooieLevelEditor
             int tempRef = 0;
             if (textureOffsets[textIndex].palSize == 16)
             {
-                tempRef = (int)textureOffsets[textIndex].offset + 32;
+                tempRef = textureOffsets[textIndex].offset + 32;
             }
             else
             {
-                tempRef = (int)textureOffsets[textIndex].offset + 512;
+                tempRef = textureOffsets[textIndex].offset + 512;
             }
 
             // As with the palette address, only the low 24 bits of tempRef are written.
@@ -408,11 +408,11 @@ namespace BanjoKazooieLevelEditor
             int tempRef = 0;
             if (alphaTextureOffsets[textIndex].palSize == 16)
             {
-                tempRef = (int)alphaTextureOffsets[textIndex].offset + 32;
+                tempRef = alphaTextureOffsets[textIndex].offset + 32;
             }
             else
             {
-                tempRef = (int)alphaTextureOffsets[textIndex].offset + 512;
+                tempRef = alphaTextureOffsets[textIndex].offset + 512;
             }
 
             header[f3dexlocation + 5] = (byte)(tempRef >> 16);

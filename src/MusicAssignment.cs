@@ -195,7 +195,7 @@ namespace BanjoKazooieLevelEditor
             {
                 // Sorting stays off so that a grid row index keeps matching the same index in
                 // bkmaps.
-                this.map_gv.Columns[(int)i].SortMode = DataGridViewColumnSortMode.NotSortable;
+                this.map_gv.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
             }
         }
 
@@ -329,7 +329,7 @@ namespace BanjoKazooieLevelEditor
 
                                 for (int i2 = 0; i2 < map_gv.Columns.Count; i2++)
                                 {
-                                    map_gv.Columns[(int)i2].SortMode = DataGridViewColumnSortMode.NotSortable;
+                                    map_gv.Columns[i2].SortMode = DataGridViewColumnSortMode.NotSortable;
                                 }
 
 

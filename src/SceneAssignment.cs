@@ -316,7 +316,7 @@ namespace BanjoKazooieLevelEditor
         {
             srf.ShowDialog();
             // An empty choice means the dialog closed without picking a level.
-            if ((string)srf.newLevel == "")
+            if (srf.newLevel == "")
                 return;
 
             int levelID = 0;
@@ -330,11 +330,11 @@ namespace BanjoKazooieLevelEditor
                     break;
                 }
 
-                if ((string)srf.newLevel == bkleveldigits[i].levelName)
+                if (srf.newLevel == bkleveldigits[i].levelName)
                 {
                     levelID = bkleveldigits[i].levelID;
 
-                    bkmaps[map_lv.SelectedIndices[0]].levelName = (string)srf.newLevel;
+                    bkmaps[map_lv.SelectedIndices[0]].levelName = srf.newLevel;
                     bkmaps[map_lv.SelectedIndices[0]].levelID = levelID;
 
 

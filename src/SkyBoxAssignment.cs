@@ -223,14 +223,14 @@ namespace BanjoKazooieLevelEditor
             // models at +4, +0x10 and +0x1C, scales at +8, +0x14 and +0x20.
             for (int ii = 0x87B0; ii < 0x8B97; ii += 0x28)
             {
-                int sceneID = (int)(decompressedFile[ii] * 0x100 + decompressedFile[ii + 0x1]);
-                int skyBoxModel = (int)(decompressedFile[ii + 0x4] * 0x100 + decompressedFile[ii + 0x5]);
+                int sceneID = decompressedFile[ii] * 0x100 + decompressedFile[ii + 0x1];
+                int skyBoxModel = decompressedFile[ii + 0x4] * 0x100 + decompressedFile[ii + 0x5];
                 // Scales are cast to Int16, so stored values of 0x8000 and above come out
                 // negative.
                 Int16 scaleSB1 = (Int16)(decompressedFile[ii + 0x8] * 0x100 + decompressedFile[ii + 0x9]);
-                int secondarySkyBoxModel = (int)(decompressedFile[ii + 0x10] * 0x100 + decompressedFile[ii + 0x11]);
+                int secondarySkyBoxModel = decompressedFile[ii + 0x10] * 0x100 + decompressedFile[ii + 0x11];
                 Int16 scaleSB2 = (Int16)(decompressedFile[ii + 0x14] * 0x100 + decompressedFile[ii + 0x15]);
-                int thirdSkyBoxModel = (int)(decompressedFile[ii + 0x1C] * 0x100 + decompressedFile[ii + 0x1D]);
+                int thirdSkyBoxModel = decompressedFile[ii + 0x1C] * 0x100 + decompressedFile[ii + 0x1D];
                 Int16 scaleSB3 = (Int16)(decompressedFile[ii + 0x20] * 0x100 + decompressedFile[ii + 0x21]);
                 BKSkyBox bKSkyBox = new BKSkyBox(sceneID, skyBoxModel, secondarySkyBoxModel, thirdSkyBoxModel, scaleSB1, scaleSB2, scaleSB3);
                 bkSkyBoxs.Add(bKSkyBox);

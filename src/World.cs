@@ -247,9 +247,9 @@ namespace BanjoKazooieLevelEditor {
                 // selectedId must be a valid index into the list that objType points to. objType 0
                 // means objects and 1 means structs.
                 if (objType == 0) {
-                    obj = (ObjectData)objects[selectedId];
+                    obj = objects[selectedId];
                 } else if (objType == 1) {
-                    obj = (ObjectData)structs[selectedId];
+                    obj = structs[selectedId];
                 }
 
                 // The comparison is against the values cached by setInitValues or by the previous
@@ -414,7 +414,7 @@ namespace BanjoKazooieLevelEditor {
             // throws here, and the catch skips only that object.
             for (int i = 0; i < objects.Count(); i++) {
                 try {
-                    obj = (ObjectData)objects[i];
+                    obj = objects[i];
                     // The cull size must use the same scale rules as drawHelper, otherwise objects
                     // that scale up could be culled while still on screen. Size 200 doubles the
                     // bounding size given to the test.
@@ -445,7 +445,7 @@ namespace BanjoKazooieLevelEditor {
             }
 
             for(int i = 0; i < structs.Count(); i++){
-                obj = (ObjectData)structs[i];
+                obj = structs[i];
                 tempSize = obj.size / 100f;
                 if (obj.modelFile == "")
                     tempSize = 1.0f;
@@ -645,7 +645,7 @@ namespace BanjoKazooieLevelEditor {
                 }
                 ObjectData obj;
                 if (check) {
-                    obj = (ObjectData)structs[i];
+                    obj = structs[i];
                     // Structs with no model file get the coloured pyramid marker from DrawRPRI
                     // instead of a model.
                     if (obj.modelFile == "")
@@ -961,7 +961,7 @@ namespace BanjoKazooieLevelEditor {
                 }
                 ObjectData obj;
                 if (check) {
-                    obj = (ObjectData)structs[i];
+                    obj = structs[i];
                     if (obj.modelFile != "")
                         drawPickHelper(obj);
                     else
@@ -1011,7 +1011,7 @@ namespace BanjoKazooieLevelEditor {
             Gl.glReadPixels(x, viewport[3] - y, 1, 1, Gl.GL_RGB, Gl.GL_UNSIGNED_BYTE, pixel);
 
             for (int i=0; i < facesToCheck.Count; i++) {
-                Face f = (Face)facesToCheck[i];
+                Face f = facesToCheck[i];
                 if (f.m_colorID[0] == pixel[0]) {
                     if (f.m_colorID[1] == pixel[1]) {
                         if (f.m_colorID[2] == pixel[2]) {
@@ -1053,7 +1053,7 @@ namespace BanjoKazooieLevelEditor {
             Gl.glReadPixels(x, viewport[3] - y, 1, 1, Gl.GL_RGB, Gl.GL_UNSIGNED_BYTE, pixel);
 
             for (int i = 0; i < faces.Count; i++) {
-                Face f = (Face)faces[i];
+                Face f = faces[i];
                 if (f.m_colorID[0] == pixel[0]) {
                     if (f.m_colorID[1] == pixel[1]) {
                         if (f.m_colorID[2] == pixel[2]) {
@@ -1083,7 +1083,7 @@ namespace BanjoKazooieLevelEditor {
             Gl.glRotatef(0.0f, 0.0f, 1.0f, 0.0f);
             Gl.glRotatef(0.0f, 0.0f, 0.0f, 1.0f);
 
-            int[] holder = (int[])((ArrayList)DrawModelVertPicking(model, selected))[1];
+            int[] holder = (int[])DrawModelVertPicking(model, selected)[1];
 
             Gl.glPopMatrix();
 
@@ -1095,7 +1095,7 @@ namespace BanjoKazooieLevelEditor {
             Gl.glReadPixels(x, viewport[3] - y, 1, 1, Gl.GL_RGB, Gl.GL_UNSIGNED_BYTE, pixel);
 
             for (int i = 0; i < verts.Count; i++) {
-                Vert v = (Vert)verts[i];
+                Vert v = verts[i];
                 if (v.m_colorID[0] == pixel[0]) {
                     if (v.m_colorID[1] == pixel[1]) {
                         if (v.m_colorID[2] == pixel[2]) {
@@ -1135,7 +1135,7 @@ namespace BanjoKazooieLevelEditor {
             Gl.glReadPixels(x, viewport[3] - y, 1, 1, Gl.GL_RGB, Gl.GL_UNSIGNED_BYTE, pixel);
 
             for (int i = 0; i < vertsToCheck.Count; i++) {
-                Vert v = (Vert)vertsToCheck[i];
+                Vert v = vertsToCheck[i];
                 if (v.m_colorID[0] == pixel[0]) {
                     if (v.m_colorID[1] == pixel[1]) {
                         if (v.m_colorID[2] == pixel[2]) {
@@ -1176,14 +1176,14 @@ namespace BanjoKazooieLevelEditor {
             Gl.glPopMatrix();
 
             for (int i = 0; i < objects.Count; i++) {
-                ObjectData obj = (ObjectData)objects[i];
+                ObjectData obj = objects[i];
                 if (obj.m_colorID[0] == pixel[0]) {
                     if (obj.m_colorID[1] == pixel[1]) {
                         if (obj.m_colorID[2] == pixel[2]) {
                             selectedId = i;
                             objType = 0;
                             setInitValues(objects[selectedId]);
-                            return (ObjectData)objects[selectedId];
+                            return objects[selectedId];
                         }
                     }
                 }
@@ -1193,7 +1193,7 @@ namespace BanjoKazooieLevelEditor {
             // that selection is kept and returned.
             int structId = -1;
             for (int i = 0; i < structs.Count; i++) {
-                ObjectData obj = (ObjectData)structs[i];
+                ObjectData obj = structs[i];
                 if (obj.m_colorID[0] == pixel[0]) {
                     if (obj.m_colorID[1] == pixel[1]) {
                         if (obj.m_colorID[2] == pixel[2]) {
@@ -1218,16 +1218,16 @@ namespace BanjoKazooieLevelEditor {
                     objType = 1;
                 }
                 setInitValues(structs[selectedId]);
-                return (ObjectData)structs[selectedId];
+                return structs[selectedId];
             } else if (objType == 1)
             {
                 setInitValues(structs[selectedId]);
-                return (ObjectData)structs[selectedId];
+                return structs[selectedId];
             } else
             {
                 objType = 0;
                 setInitValues(objects[selectedId]);
-                return (ObjectData)objects[selectedId];
+                return objects[selectedId];
             }
         }
 
@@ -1729,13 +1729,13 @@ namespace BanjoKazooieLevelEditor {
                             // green into the low byte.
                             cArray1[i] = (byte)((ushort)((ushort)((pixels[temp3] * 0x100 + pixels[temp3 + 1]) << 5) >> 3) >> 8);
                             cArray1[i] *= 8;
-                            cArray2[i] = (byte)(pixels[temp3 + 1]);
+                            cArray2[i] = pixels[temp3 + 1];
                             // The byte assignment drops the bits shifted past bit 7. With the
                             // shift right by 3 this keeps only the 5 blue bits.
                             cArray2[i] <<= 2;
                             cArray2[i] >>= 3;
                             cArray2[i] *= 8;
-                            cArray3[i] = (byte)(pixels[temp3 + 1]);
+                            cArray3[i] = pixels[temp3 + 1];
                             cArray3[i] <<= 7;
                             cArray3[i] >>= 7;
                             if (cArray3[i] == 1)
@@ -1749,7 +1749,7 @@ namespace BanjoKazooieLevelEditor {
                             temp3 += 2;
                         }
                         // Two pixels per byte, so a 32x32 image reads 512 bytes.
-                        pixels = new byte[(int)(height * width / 2)];
+                        pixels = new byte[height * width / 2];
 
                         for (int k = 0; k < pixels.Length; k++)
                         {
@@ -1939,10 +1939,10 @@ namespace BanjoKazooieLevelEditor {
                         vn[i] = (short)(tempData[index + 8] * 0x100 + tempData[index + 9]);
                         vt[i] = (short)(tempData[index + 10] * 0x100 + tempData[index + 11]);
 
-                        vr[i] = (float)(tempData[index + 12] / 255f);
-                        vg[i] = (float)(tempData[index + 13] / 255f);
-                        vb[i] = (float)(tempData[index + 14] / 255f);
-                        va[i] = (float)(tempData[index + 15] / 255f);
+                        vr[i] = tempData[index + 12] / 255f;
+                        vg[i] = tempData[index + 13] / 255f;
+                        vb[i] = tempData[index + 14] / 255f;
+                        va[i] = tempData[index + 15] / 255f;
 
                         index += 0x10;
                     }
@@ -1986,7 +1986,7 @@ namespace BanjoKazooieLevelEditor {
                             byte[] tempArray;
                             byte[] tempArray2;
 
-                            tempArray2 = (byte[])((byte[])vectorData[i]);
+                            tempArray2 = (byte[])vectorData[i];
 
                             index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
 
@@ -2193,7 +2193,7 @@ namespace BanjoKazooieLevelEditor {
                             byte[] tempArray;
                             byte[] tempArray2;
 
-                            tempArray2 = (byte[])((byte[])vectorData[i]);
+                            tempArray2 = (byte[])vectorData[i];
 
                             index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
 
@@ -2428,7 +2428,7 @@ namespace BanjoKazooieLevelEditor {
                             byte[] tempArray;
                             byte[] tempArray2;
 
-                            tempArray2 = (byte[])((byte[])vectorData[i]);
+                            tempArray2 = (byte[])vectorData[i];
 
                             index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
 
@@ -2612,7 +2612,7 @@ namespace BanjoKazooieLevelEditor {
                             byte[] tempArray;
                             byte[] tempArray2;
 
-                            tempArray2 = (byte[])((byte[])vectorData[i]);
+                            tempArray2 = (byte[])vectorData[i];
 
                             index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
 
@@ -2790,10 +2790,10 @@ namespace BanjoKazooieLevelEditor {
                         vn[i] = (short)(tempData[index + 8] * 0x100 + tempData[index + 9]);
                         vt[i] = (short)(tempData[index + 10] * 0x100 + tempData[index + 11]);
 
-                        vr[i] = (float)(tempData[index + 12] / 255f);
-                        vg[i] = (float)(tempData[index + 13] / 255f);
-                        vb[i] = (float)(tempData[index + 14] / 255f);
-                        va[i] = (float)(tempData[index + 15] / 255f);
+                        vr[i] = tempData[index + 12] / 255f;
+                        vg[i] = tempData[index + 13] / 255f;
+                        vb[i] = tempData[index + 14] / 255f;
+                        va[i] = tempData[index + 15] / 255f;
 
                         index += 0x10;
                     }
@@ -2822,7 +2822,7 @@ namespace BanjoKazooieLevelEditor {
                             byte[] tempArray;
                             byte[] tempArray2;
 
-                            tempArray2 = (byte[])((byte[])vectorData[i]);
+                            tempArray2 = (byte[])vectorData[i];
 
                             index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
 
@@ -3109,10 +3109,10 @@ namespace BanjoKazooieLevelEditor {
                         vn[i] = (short)(tempData[index + 8] * 0x100 + tempData[index + 9]);
                         vt[i] = (short)(tempData[index + 10] * 0x100 + tempData[index + 11]);
 
-                        vr[i] = (float)(tempData[index + 12] / 255f);
-                        vg[i] = (float)(tempData[index + 13] / 255f);
-                        vb[i] = (float)(tempData[index + 14] / 255f);
-                        va[i] = (float)(tempData[index + 15] / 255f);
+                        vr[i] = tempData[index + 12] / 255f;
+                        vg[i] = tempData[index + 13] / 255f;
+                        vb[i] = tempData[index + 14] / 255f;
+                        va[i] = tempData[index + 15] / 255f;
 
                         index += 0x10;
                     }
@@ -3140,7 +3140,7 @@ namespace BanjoKazooieLevelEditor {
                             byte[] tempArray;
                             byte[] tempArray2;
 
-                            tempArray2 = (byte[])((byte[])vectorData[i]);
+                            tempArray2 = (byte[])vectorData[i];
 
                             index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
 
@@ -3385,7 +3385,7 @@ namespace BanjoKazooieLevelEditor {
                 Gl.glRotatef(yrot, 0.0f, 1.0f, 0.0f);
 
                 ObjectData obj;
-                if ((obj = (ObjectData)objects[selectedId]).modelFile != "") {
+                if ((obj = objects[selectedId]).modelFile != "") {
                     DrawModelFile(dir + obj.modelFile, obj.locX, obj.locY, obj.locZ, obj.rot, obj.size, false);
                     if (obj.extraModel != "")
                         DrawModelFile(dir + obj.extraModel, obj.locX, obj.locY, obj.locZ, obj.rot, obj.size, false);
@@ -3571,10 +3571,10 @@ namespace BanjoKazooieLevelEditor {
                         vn[i] = (short)(tempData[index + 8] * 0x100 + tempData[index + 9]);
                         vt[i] = (short)(tempData[index + 10] * 0x100 + tempData[index + 11]);
 
-                        vr[i] = (float)(tempData[index + 12] / 255f);
-                        vg[i] = (float)(tempData[index + 13] / 255f);
-                        vb[i] = (float)(tempData[index + 14] / 255f);
-                        va[i] = (float)(tempData[index + 15] / 255f);
+                        vr[i] = tempData[index + 12] / 255f;
+                        vg[i] = tempData[index + 13] / 255f;
+                        vb[i] = tempData[index + 14] / 255f;
+                        va[i] = tempData[index + 15] / 255f;
 
                         index += 0x10;
                     }
@@ -3607,7 +3607,7 @@ namespace BanjoKazooieLevelEditor {
                             byte[] tempArray;
                             byte[] tempArray2;
 
-                            tempArray2 = (byte[])((byte[])vectorData[i]);
+                            tempArray2 = (byte[])vectorData[i];
 
 
 
