@@ -38,23 +38,22 @@ namespace BanjoKazooieLevelEditor
             this.inRom = inRom;
             this.outRom = outRom;
 
-            byte[] stream;
-            int val = 0;
-            int stuff = 0;
-            int len = 0;
+            byte[] fileBytes;
+            int headerOffset = 0;
+            int replacementLength = 0;
+            int baseLength = 0;
 
             byte[] header = new byte[24];
 
-            foreach ( WrittenFile x in wfs )
+            foreach ( WrittenFile wf in wfs )
             {
-                WrittenFile wf = (WrittenFile)x;
                 GZipFile(wf.filename, wf.filename, true);
                 // InjectIntoROM reads this list by position, so its list must be in the same order
                 // as wfs.
                 compressedFiles.Add(outDir + "\\" + wf.filename); // Added to the ArrayList
                 compressedModelAFiles.Add(outDir + "\\" + "temp" + compressedFiles.Count);
                 compressedModelBFiles.Add(outDir + "\\" + "temp2_" + compressedFiles.Count);
-                if (x.replacementModelFile != "")
+                if (wf.replacementModelFile != "")
                 {
                     string tempName;
                     // File.Copy fails if the target exists, so a leftover temp file is removed
@@ -64,16 +63,15 @@ namespace BanjoKazooieLevelEditor
                     string actualFileName = wf.replacementModelFile.Substring(wf.replacementModelFile.LastIndexOf('\\') + 1);
                     SetupFile setup = new SetupFile(wf.filename, "");
                     BinaryReader ReadStream = new BinaryReader(File.Open(inDir + "\\" + setup.baseLevel, FileMode.Open));
-                    stream = new Byte[len = (int)ReadStream.BaseStream.Length];
-                    ReadStream.BaseStream.Read(stream, 0, len);
+                    fileBytes = new Byte[baseLength = (int)ReadStream.BaseStream.Length];
+                    ReadStream.BaseStream.Read(fileBytes, 0, baseLength);
                     // Big-endian 32-bit offset stored at bytes 16..19. For example, 00 00 01 20
                     // gives 0x120, so the header is bytes 288..311.
-                    val = (stream[16 + 0] * 256 * 256 * 256) + (stream[16 + 1] * 256 * 256) + (stream[16 + 2] * 256) + (stream[16 + 3] + 0);
-                    stuff = val;
+                    headerOffset = (fileBytes[16 + 0] * 256 * 256 * 256) + (fileBytes[16 + 1] * 256 * 256) + (fileBytes[16 + 2] * 256) + (fileBytes[16 + 3] + 0);
                     header = new byte[24];
                     for (int i = 0; i < 24; i++)
                     {
-                        header[i] = stream[val++];
+                        header[i] = fileBytes[headerOffset++];
                     }
 
                     ReadStream.Close();
@@ -81,29 +79,28 @@ namespace BanjoKazooieLevelEditor
                     // The result is always exactly as long as the base file. A replacement longer
                     // than the base file throws, and a shorter one is zero-padded up to that
                     // length.
-                    if ((stuff = (int)(ReadStream = new BinaryReader(File.Open(tempName, FileMode.Open))).BaseStream.Length) > len)
+                    if ((replacementLength = (int)(ReadStream = new BinaryReader(File.Open(tempName, FileMode.Open))).BaseStream.Length) > baseLength)
                     {
                         throw new Exception("General Error.");
                     }
                     else
                     {
-                        stream = new Byte[len];
-                        ReadStream.BaseStream.Read(stream, 0, stuff);
+                        fileBytes = new Byte[baseLength];
+                        ReadStream.BaseStream.Read(fileBytes, 0, replacementLength);
                         // The offset here comes from the replacement's own bytes 16..19, and the
                         // 24 saved bytes overwrite that spot.
-                        val = (stream[16 + 0] * 256 * 256 * 256) + (stream[16 + 1] * 256 * 256) + (stream[16 + 2] * 256) + (stream[16 + 3] + 0);
+                        headerOffset = (fileBytes[16 + 0] * 256 * 256 * 256) + (fileBytes[16 + 1] * 256 * 256) + (fileBytes[16 + 2] * 256) + (fileBytes[16 + 3] + 0);
 
-                        stuff = val;
                         for (int i = 0; i < 24; i++)
                         {
-                            stream[val++] = header[i];
+                            fileBytes[headerOffset++] = header[i];
                         }
 
                         ReadStream.Close();
 
                         FileStream WriteStream = File.Create(tempName);
                         BinaryWriter Write = new BinaryWriter(WriteStream);
-                        Write.Write(stream);
+                        Write.Write(fileBytes);
 
                         Write.Close();
                         WriteStream.Close();
@@ -111,7 +108,7 @@ namespace BanjoKazooieLevelEditor
                 }
 
                 // Same as the model A branch, but uses temp2 and setup.baseLevel2.
-                if (x.replacementModelBFile != "")
+                if (wf.replacementModelBFile != "")
                 {
                     string tempName;
                     if (File.Exists(tempName = (string)compressedModelBFiles[compressedModelBFiles.Count - 1])) File.Delete(tempName);
@@ -119,39 +116,37 @@ namespace BanjoKazooieLevelEditor
                     string actualFileName = wf.replacementModelBFile.Substring(wf.replacementModelBFile.LastIndexOf('\\') + 1);
                     SetupFile setup = new SetupFile(wf.filename, "");
                     BinaryReader ReadStream = new BinaryReader(File.Open(inDir + "\\" + setup.baseLevel2, FileMode.Open));
-                    stream = new Byte[len = (int)ReadStream.BaseStream.Length];
-                    ReadStream.BaseStream.Read(stream, 0, len);
-                    val = (stream[16 + 0] * 256 * 256 * 256) + (stream[16 + 1] * 256 * 256) + (stream[16 + 2] * 256) + (stream[16 + 3] + 0);
-                    stuff = val;
+                    fileBytes = new Byte[baseLength = (int)ReadStream.BaseStream.Length];
+                    ReadStream.BaseStream.Read(fileBytes, 0, baseLength);
+                    headerOffset = (fileBytes[16 + 0] * 256 * 256 * 256) + (fileBytes[16 + 1] * 256 * 256) + (fileBytes[16 + 2] * 256) + (fileBytes[16 + 3] + 0);
                     header = new byte[24];
                     for (int i = 0; i < 24; i++)
                     {
-                        header[i] = stream[val++];
+                        header[i] = fileBytes[headerOffset++];
                     }
 
                     ReadStream.Close();
 
-                    if ((stuff = (int)(ReadStream = new BinaryReader(File.Open(tempName, FileMode.Open))).BaseStream.Length) > len)
+                    if ((replacementLength = (int)(ReadStream = new BinaryReader(File.Open(tempName, FileMode.Open))).BaseStream.Length) > baseLength)
                     {
                         throw new Exception("General Error.");
                     }
                     else
                     {
-                        stream = new Byte[len];
-                        ReadStream.BaseStream.Read(stream, 0, stuff);
-                        val = (stream[16 + 0] * 256 * 256 * 256) + (stream[16 + 1] * 256 * 256) + (stream[16 + 2] * 256) + (stream[16 + 3] + 0);
+                        fileBytes = new Byte[baseLength];
+                        ReadStream.BaseStream.Read(fileBytes, 0, replacementLength);
+                        headerOffset = (fileBytes[16 + 0] * 256 * 256 * 256) + (fileBytes[16 + 1] * 256 * 256) + (fileBytes[16 + 2] * 256) + (fileBytes[16 + 3] + 0);
 
-                        stuff = val;
                         for (int i = 0; i < 24; i++)
                         {
-                            stream[val++] = header[i];
+                            fileBytes[headerOffset++] = header[i];
                         }
 
                         ReadStream.Close();
 
                         FileStream WriteStream = File.Create(tempName);
                         BinaryWriter Write = new BinaryWriter(WriteStream);
-                        Write.Write(stream);
+                        Write.Write(fileBytes);
 
                         Write.Close();
                         WriteStream.Close();
@@ -169,25 +164,25 @@ namespace BanjoKazooieLevelEditor
         private void GZipFile( string file, string name, bool setup )
         {
             // The uncompressed size has to be read now, because gzip replaces the file.
-            BinaryReader temp = new BinaryReader( File.Open( outDir + "\\" + file, FileMode.Open ) );
-            long len = temp.BaseStream.Length;
+            BinaryReader sizeReader = new BinaryReader( File.Open( outDir + "\\" + file, FileMode.Open ) );
+            long len = sizeReader.BaseStream.Length;
 
-            temp.Close();
+            sizeReader.Close();
 
             if ( File.Exists( outDir + "\\" + "gzip.exe" ))
             {
                 string procName = "gzip.exe";
-                Process compiler = new Process();
-                compiler.StartInfo.FileName = procName;
-                compiler.StartInfo.WorkingDirectory = outDir;
+                Process gzipProcess = new Process();
+                gzipProcess.StartInfo.FileName = procName;
+                gzipProcess.StartInfo.WorkingDirectory = outDir;
                 // -f overwrites an existing .gz and -n leaves out the name and timestamp. -9 asks
                 // for maximum compression.
-                compiler.StartInfo.Arguments = "-fn9 \"" + file + "\"";
-                compiler.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                compiler.StartInfo.CreateNoWindow = true;
-                compiler.Start();
-                compiler.WaitForExit();
-                compiler.Close();
+                gzipProcess.StartInfo.Arguments = "-fn9 \"" + file + "\"";
+                gzipProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                gzipProcess.StartInfo.CreateNoWindow = true;
+                gzipProcess.Start();
+                gzipProcess.WaitForExit();
+                gzipProcess.Close();
 
                 // Looks for the .gz output, first by swapping ".bin" and then by appending ".gz".
                 string tempFile = file.Replace( ".bin", ".bin.gz" );
@@ -249,26 +244,25 @@ namespace BanjoKazooieLevelEditor
         {
             BinaryReader ROMReader = new BinaryReader( File.Open( inRom, FileMode.Open ) );
             long len = 0;
-            byte[] ten = new byte[len = ROMReader.BaseStream.Length];
-            ROMReader.BaseStream.Read( ten, 0, (int)len );
+            byte[] romBytes = new byte[len = ROMReader.BaseStream.Length];
+            ROMReader.BaseStream.Read( romBytes, 0, (int)len );
             ROMReader.Close();
             int count = 0;
-            foreach ( WrittenFile w in wfs )
+            foreach ( WrittenFile wf in wfs )
             {
-                WrittenFile sten = (WrittenFile)w;
 
-                // Big-endian start offset in the table entry at sten.pointer. The entry 8 bytes
+                // Big-endian start offset in the table entry at wf.pointer. The entry 8 bytes
                 // later gives the end.
-                int location = ten[sten.pointer + 0] * 256 * 256 * 256 + ten[sten.pointer + 1] * 256 * 256 + ten[sten.pointer + 2] * 256 + ten[sten.pointer + 3];
-                int endloc = ten[sten.pointer + 0 + 8] * 256 * 256 * 256 + ten[sten.pointer + 1 + 8] * 256 * 256 + ten[sten.pointer + 2 + 8] * 256 + ten[sten.pointer + 3 + 8];
+                int location = romBytes[wf.pointer + 0] * 256 * 256 * 256 + romBytes[wf.pointer + 1] * 256 * 256 + romBytes[wf.pointer + 2] * 256 + romBytes[wf.pointer + 3];
+                int endloc = romBytes[wf.pointer + 0 + 8] * 256 * 256 * 256 + romBytes[wf.pointer + 1 + 8] * 256 * 256 + romBytes[wf.pointer + 2 + 8] * 256 + romBytes[wf.pointer + 3 + 8];
 
                 // Both table values are shifted by the same constant to get ROM file offsets.
                 location += 0x10CD0;
                 endloc += 0x10CD0;
 
                 BinaryReader newFile = new BinaryReader( File.Open( (string)compressedFiles[count], FileMode.Open ) );
-                byte[] placeTen = new byte[len = newFile.BaseStream.Length];
-                newFile.BaseStream.Read( placeTen, 0, (int)len );
+                byte[] fileBytes = new byte[len = newFile.BaseStream.Length];
+                newFile.BaseStream.Read( fileBytes, 0, (int)len );
                 newFile.Close();
 
                 endloc -= ( location + (int)len);
@@ -276,18 +270,18 @@ namespace BanjoKazooieLevelEditor
                 // Bytes are copied from the slot start, and nothing past len is cleared.
                 for (int i = 0; i < (int)len; i++)
                 {
-                    ten[location + i] = placeTen[i];
+                    romBytes[location + i] = fileBytes[i];
                 }
 
-                SetupFile setup = new SetupFile( sten.filename, "" );
+                SetupFile setup = new SetupFile( wf.filename, "" );
 
-                if ( sten.replacementModelFile != "" )
+                if ( wf.replacementModelFile != "" )
                 {
                     if ( setup.modelAPointer != 0 )
                     {
 
-                        location = ten[sten.modelAPointer + 0] * 256 * 256 * 256 + ten[sten.modelAPointer + 1] * 256 * 256 + ten[sten.modelAPointer + 2] * 256 + ten[sten.modelAPointer + 3];
-                        endloc = ten[sten.modelAPointer + 0 + 8] * 256 * 256 * 256 + ten[sten.modelAPointer + 1 + 8] * 256 * 256 + ten[sten.modelAPointer + 2 + 8] * 256 + ten[sten.modelAPointer + 3 + 8];
+                        location = romBytes[wf.modelAPointer + 0] * 256 * 256 * 256 + romBytes[wf.modelAPointer + 1] * 256 * 256 + romBytes[wf.modelAPointer + 2] * 256 + romBytes[wf.modelAPointer + 3];
+                        endloc = romBytes[wf.modelAPointer + 0 + 8] * 256 * 256 * 256 + romBytes[wf.modelAPointer + 1 + 8] * 256 * 256 + romBytes[wf.modelAPointer + 2 + 8] * 256 + romBytes[wf.modelAPointer + 3 + 8];
 
                         location += 0x10CD0;
                         endloc += 0x10CD0;
@@ -295,23 +289,23 @@ namespace BanjoKazooieLevelEditor
                         endloc -= location;
 
                         newFile = new BinaryReader(File.Open((String)compressedModelAFiles[count], FileMode.Open));
-                        placeTen = new byte[len = newFile.BaseStream.Length];
-                        newFile.BaseStream.Read(placeTen, 0, (int)len);
+                        fileBytes = new byte[len = newFile.BaseStream.Length];
+                        newFile.BaseStream.Read(fileBytes, 0, (int)len);
                         newFile.Close();
 
                         for (int i = 0; i < (int)len; i++)
                         {
-                            ten[location + i] = placeTen[i];
+                            romBytes[location + i] = fileBytes[i];
                         }
                     }
                 }
-                if (sten.replacementModelBFile != "")
+                if (wf.replacementModelBFile != "")
                 {
                     if ( setup.modelBPointer != 0 )
                     {
 
-                        location = ten[sten.modelBPointer + 0] * 256 * 256 * 256 + ten[sten.modelBPointer + 1] * 256 * 256 + ten[sten.modelBPointer + 2] * 256 + ten[sten.modelBPointer + 3];
-                        endloc = ten[sten.modelBPointer + 0 + 8] * 256 * 256 * 256 + ten[sten.modelBPointer + 1 + 8] * 256 * 256 + ten[sten.modelBPointer + 2 + 8] * 256 + ten[sten.modelBPointer + 3 + 8];
+                        location = romBytes[wf.modelBPointer + 0] * 256 * 256 * 256 + romBytes[wf.modelBPointer + 1] * 256 * 256 + romBytes[wf.modelBPointer + 2] * 256 + romBytes[wf.modelBPointer + 3];
+                        endloc = romBytes[wf.modelBPointer + 0 + 8] * 256 * 256 * 256 + romBytes[wf.modelBPointer + 1 + 8] * 256 * 256 + romBytes[wf.modelBPointer + 2 + 8] * 256 + romBytes[wf.modelBPointer + 3 + 8];
 
                         location += 0x10CD0;
                         endloc += 0x10CD0;
@@ -319,13 +313,13 @@ namespace BanjoKazooieLevelEditor
                         endloc -= location;
 
                         newFile = new BinaryReader(File.Open((String)compressedModelBFiles[count], FileMode.Open));
-                        placeTen = new byte[len = newFile.BaseStream.Length];
-                        newFile.BaseStream.Read(placeTen, 0, (int)len);
+                        fileBytes = new byte[len = newFile.BaseStream.Length];
+                        newFile.BaseStream.Read(fileBytes, 0, (int)len);
                         newFile.Close();
 
                         for (int i = 0; i < (int)len; i++)
                         {
-                            ten[location + i] = placeTen[i];
+                            romBytes[location + i] = fileBytes[i];
                         }
                     }
                 }
@@ -334,22 +328,22 @@ namespace BanjoKazooieLevelEditor
             // The ROM must be fully written and closed before the script runs on it below.
             FileStream WriteStream = File.Create( outDir + "\\" + outRom );
             BinaryWriter Write = new BinaryWriter( WriteStream );
-            Write.Write( ten, 0, ten.Length );
+            Write.Write( romBytes, 0, romBytes.Length );
             Write.Close();
             WriteStream.Close();
 
             string procName = "flipscript.bat";
-            Process compiler = new Process();
-            compiler.StartInfo.FileName = procName;
-            compiler.StartInfo.WorkingDirectory = outDir;
+            Process flipScriptProcess = new Process();
+            flipScriptProcess.StartInfo.FileName = procName;
+            flipScriptProcess.StartInfo.WorkingDirectory = outDir;
             // The script runs with outDir as its working directory and is given the ROM as
             // filetoflip=outRom.
-            compiler.StartInfo.Arguments = @"filetoflip=" + outRom;
-            compiler.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            compiler.StartInfo.CreateNoWindow = true;
-            compiler.Start();
-            compiler.WaitForExit();
-            compiler.Close();
+            flipScriptProcess.StartInfo.Arguments = @"filetoflip=" + outRom;
+            flipScriptProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            flipScriptProcess.StartInfo.CreateNoWindow = true;
+            flipScriptProcess.Start();
+            flipScriptProcess.WaitForExit();
+            flipScriptProcess.Close();
         }
     }
 }
