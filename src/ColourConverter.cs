@@ -357,8 +357,7 @@ namespace BanjoKazooieLevelEditor
             double g = (double)green / 255.0;
             double b = (double)blue / 255.0;
 
-            double v = Math.Max(r, Math.Max(g, b));
-            double cmax = v;
+            double cmax = Math.Max(r, Math.Max(g, b));
             double cmin = Math.Min(r, Math.Min(g, b));
             double cdel = cmax - cmin;
 

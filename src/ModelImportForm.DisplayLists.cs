@@ -241,18 +241,16 @@ namespace BanjoKazooieLevelEditor
             int widthVar = textureOffsets[textIndex].width - 1;
             int heightVar = textureOffsets[textIndex].height - 1;
 
-            int blah1 = widthVar;
-            int blah2 = heightVar;
 
             // Packs width - 1 and height - 1, each shifted left by 2, into bytes 5 to 7 as two
             // 12-bit fields. For 64x32 this gives 63 and 31 and the bytes 0F C0 7C. Values above
             // 255 lose high bits through the byte casts and the byte-sized addition, so widths and
             // heights up to 256 pack correctly.
-            byte shiftVarW = (byte)(blah1 >> 2);
-            byte shiftVarH = (byte)(blah1 << 6);
+            byte shiftVarW = (byte)(widthVar >> 2);
+            byte shiftVarH = (byte)(widthVar << 6);
 
-            byte shiftVarWW = (byte)(blah2 >> 6);
-            byte shiftVarHH = (byte)(blah2 << 2);
+            byte shiftVarWW = (byte)(heightVar >> 6);
+            byte shiftVarHH = (byte)(heightVar << 2);
 
             shiftVarH = (byte)(shiftVarH + shiftVarWW);
             shiftVarWW = shiftVarHH;
@@ -530,14 +528,12 @@ namespace BanjoKazooieLevelEditor
             int widthVar = alphaTextureOffsets[textIndex].width - 1;
             int heightVar = alphaTextureOffsets[textIndex].height - 1;
 
-            int blah1 = widthVar;
-            int blah2 = heightVar;
 
-            byte shiftVarW = (byte)(blah1 >> 2);
-            byte shiftVarH = (byte)(blah1 << 6);
+            byte shiftVarW = (byte)(widthVar >> 2);
+            byte shiftVarH = (byte)(widthVar << 6);
 
-            byte shiftVarWW = (byte)(blah2 >> 6);
-            byte shiftVarHH = (byte)(blah2 << 2);
+            byte shiftVarWW = (byte)(heightVar >> 6);
+            byte shiftVarHH = (byte)(heightVar << 2);
 
             shiftVarH = (byte)(shiftVarH + shiftVarWW);
             shiftVarWW = shiftVarHH;

@@ -334,9 +334,8 @@ namespace BanjoKazooieLevelEditor
             // Unlike insertModel, there is no size check here. The original file must exist at
             // this point or File.Open throws.
             bw = new BinaryReader(File.Open(originalFile, FileMode.Open));
-            int len1 = (int)bw.BaseStream.Length;
-            len = len1;
-            byte[] original = new byte[len1];
+            len = (int)bw.BaseStream.Length;
+            byte[] original = new byte[len];
             bw.BaseStream.Read(original, 0, len);
             int index = (original[0x10] * 0x1000000) + (original[0x11] * 0x10000) + (original[0x12] * 0x100) + original[0x13];
 
@@ -390,9 +389,8 @@ namespace BanjoKazooieLevelEditor
 
             comp.CompressGZipFile(outDir + Properties.CultureStyle.NetText, outDir + Properties.SerializationString.Debugging, false);
             bw = new BinaryReader(File.Open(outDir + Properties.SerializationString.Debugging, FileMode.Open));
-            len1 = (int)bw.BaseStream.Length;
-            len = len1;
-            modelData = new byte[len1];
+            len = (int)bw.BaseStream.Length;
+            modelData = new byte[len];
             bw.BaseStream.Read(modelData, 0, len);
             bw.Close();
             // The compressed blank model is written from the start of the slot without any check

@@ -186,9 +186,8 @@ namespace BanjoKazooieLevelEditor
             BinaryReader br1 = new BinaryReader(File.Open(inRom, FileMode.Open));
             bytes = br1.BaseStream.Length;
             rom = new byte[bytes];
-            BinaryReader brp = br1;
-            brp.BaseStream.Read(rom, 0, (int)bytes);
-            brp.Close();
+            br1.BaseStream.Read(rom, 0, (int)bytes);
+            br1.Close();
             MessageBox.Show(inRom + " has been updated with the changes.");
         }
         public void populateMapList()

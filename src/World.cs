@@ -166,7 +166,7 @@ namespace BanjoKazooieLevelEditor {
         /// </summary>
         public void datacheck(string model_){
             BinaryReader reader;
-            int currentChunk, length, numVerts;
+            int length, numVerts;
             byte[] tempData;
             int off = 374160;
             numVerts = 0;
@@ -179,8 +179,7 @@ namespace BanjoKazooieLevelEditor {
 
             while (off < tempData.Length)
             {
-                currentChunk = tempData[off] * 0x1000000 + tempData[off + 1] * 0x10000 + tempData[off + 2] * 0x100 + tempData[off + 3];
-                length = currentChunk;
+                length = tempData[off] * 0x1000000 + tempData[off + 1] * 0x10000 + tempData[off + 2] * 0x100 + tempData[off + 3];
                 if (length == 15 || length == 13)
                 {
                     numVerts++;
@@ -268,15 +267,14 @@ namespace BanjoKazooieLevelEditor {
 
                     // The rebuilt list replaces the entry at the selected index, keeping
                     // objectsDList and structsDList aligned with their item lists.
-                    int i = selectedId;
                     if (objType == 0) {
-                        objectsDList[i] = (uint)Gl.glGenLists(1);
-                        Gl.glNewList(objectsDList[i], Gl.GL_COMPILE);
+                        objectsDList[selectedId] = (uint)Gl.glGenLists(1);
+                        Gl.glNewList(objectsDList[selectedId], Gl.GL_COMPILE);
                     }
 
                     if (objType == 1) {
-                        structsDList[i] = (uint)Gl.glGenLists(1);
-                        Gl.glNewList(structsDList[i], Gl.GL_COMPILE);
+                        structsDList[selectedId] = (uint)Gl.glGenLists(1);
+                        Gl.glNewList(structsDList[selectedId], Gl.GL_COMPILE);
                     }
 
                     // With gizmo true, drawHelper issues its geometry straight into the list
@@ -394,12 +392,11 @@ namespace BanjoKazooieLevelEditor {
 
             if (selList){
                 if(objType != -1){
-                    int i = selectedId;
                     if (objType == 0) {
-                        Gl.glCallList(objectsDList[i]);
+                        Gl.glCallList(objectsDList[selectedId]);
                     }
                     if (objType == 1) {
-                        Gl.glCallList(structsDList[i]);
+                        Gl.glCallList(structsDList[selectedId]);
                     }
 
                     Gl.glCallList(selectedDList);
@@ -1265,10 +1262,9 @@ namespace BanjoKazooieLevelEditor {
             float[] depth = new float[1];
             Gl.glReadPixels(mouseX, mouseY, 1, 1,
                 Gl.GL_DEPTH_COMPONENT, Gl.GL_FLOAT, depth);
-            int posX = mouseX;
             double posX_W = 0.0f, posY_W = 0.0f, posZ_W = 0.0f;
 
-            Glu.gluUnProject(posX, mouseY, depth[0],
+            Glu.gluUnProject(mouseX, mouseY, depth[0],
                 modelview, projection, viewport, out posX_W, out posY_W, out posZ_W);
 
 
@@ -1293,9 +1289,8 @@ namespace BanjoKazooieLevelEditor {
                 // position is recomputed from it with the same matrices.
                 Gl.glReadPixels(mouseX, mouseY, 1, 1,
                     Gl.GL_DEPTH_COMPONENT, Gl.GL_FLOAT, depth);
-                posX = mouseX;
 
-                Glu.gluUnProject(posX, mouseY, depth[0],
+                Glu.gluUnProject(mouseX, mouseY, depth[0],
                     modelview, projection, viewport, out posX_W, out posY_W, out posZ_W);
             }
 
@@ -1654,9 +1649,7 @@ namespace BanjoKazooieLevelEditor {
 
             BitmapData data = img.LockBits(rect, ImageLockMode.WriteOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 
-            System.IntPtr pixelStart = data.Scan0;
-
-            Marshal.Copy(rPixels, 0, pixelStart, rPixels.Length);
+            Marshal.Copy(rPixels, 0, data.Scan0, rPixels.Length);
 
             img.UnlockBits(data);
 
@@ -1682,7 +1675,6 @@ namespace BanjoKazooieLevelEditor {
             try
             {
                 long length;
-                System.String temp = texture_;
                 BinaryReader reader;
 
                 reader = new BinaryReader(File.Open(texture_, FileMode.Open));
@@ -1699,13 +1691,12 @@ namespace BanjoKazooieLevelEditor {
                     {
                         // This one file uses a fixed palette offset instead of the position found
                         // by the marker search.
-                        if (temp == dir + "/earthX01.fla") x = 0x1478;
+                        if (texture_ == dir + "/earthX01.fla") x = 0x1478;
                         off = x + 32;
                         // Width is the 16-bit value at header +6 and height is the one at +4.
                         // Pixel data starts at header +8.
                         short width = (short)(tempData[off + 6] * 0x100 + tempData[off + 7]);
-                        short temp2 = (short)(tempData[off + 4] * 0x100 + tempData[off + 5]);
-                        short height = temp2;
+                        short height = (short)(tempData[off + 4] * 0x100 + tempData[off + 5]);
                         int start = off + 8;
                         byte[] pixels = new byte[32];
                         for (int i = 0; i < 32; i++)
@@ -1983,14 +1974,13 @@ namespace BanjoKazooieLevelEditor {
                     {
                         for (int i = 0; i < temp; i++)
                         {
-                            byte[] tempArray;
-                            byte[] tempArray2;
+                            byte[] command;
 
-                            tempArray2 = (byte[])vectorData[i];
+                            command = (byte[])vectorData[i];
 
-                            index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
+                            index = (uint)(command[4] * 0x1000000 + command[5] * 0x10000 + command[6] * 0x100 + command[7]);
 
-                            if (tempArray2[0] == 0x04)
+                            if (command[0] == 0x04)
                             {
                                 byte temp4;
 
@@ -1998,13 +1988,13 @@ namespace BanjoKazooieLevelEditor {
                                 // 63 so the start slot stays inside a 64-entry window. Byte 2
                                 // shifted right by two is the number of vertices to load, so 0x40
                                 // loads 16 vertices.
-                                temp4 = (byte)(tempArray2[1] >> 1);
+                                temp4 = (byte)(command[1] >> 1);
                                 if (temp4 > 0x3f)
                                 {
                                     temp4 = 0x3f;
                                 }
                                 byte temp7;
-                                temp7 = (byte)(tempArray2[2] >> 2);
+                                temp7 = (byte)(command[2] >> 2);
                                 // Keeps only the low 24 bits of the address word and divides by
                                 // 16, because each vertex record is 0x10 bytes long. This turns a
                                 // byte offset into a vertex index. For example, 0x06000120 masks
@@ -2040,16 +2030,15 @@ namespace BanjoKazooieLevelEditor {
                                 continue;
                             }
 
-                            tempArray = tempArray2;
-                            if (tempArray2[0] == 0xbf)
+                            if (command[0] == 0xbf)
                             {
                                 // Vertex numbers in draw commands are stored doubled, so halving
                                 // them gives the cache slot. A 0xbf command draws one triangle
                                 // from bytes 5–7. A 0xb1 command draws two, from bytes 1–3 and
                                 // bytes 5–7.
-                                vert0 = (short)(tempArray[5] / 2);
-                                vert1 = (short)(tempArray[6] / 2);
-                                vert2 = (short)(tempArray[7] / 2);
+                                vert0 = (short)(command[5] / 2);
+                                vert1 = (short)(command[6] / 2);
+                                vert2 = (short)(command[7] / 2);
 
                                 Gl.glBegin(Gl.GL_TRIANGLES);
                                
@@ -2062,13 +2051,13 @@ namespace BanjoKazooieLevelEditor {
 
                                 Gl.glEnd();
                                 continue;
-                            } else if (tempArray[0] == 0xb1) {
-                                vert0 = (short)(tempArray[1] / 2);
-                                vert1 = (short)(tempArray[2] / 2);
-                                vert2 = (short)(tempArray[3] / 2);
-                                vert3 = (short)(tempArray[5] / 2);
-                                vert4 = (short)(tempArray[6] / 2);
-                                vert5 = (short)(tempArray[7] / 2);
+                            } else if (command[0] == 0xb1) {
+                                vert0 = (short)(command[1] / 2);
+                                vert1 = (short)(command[2] / 2);
+                                vert2 = (short)(command[3] / 2);
+                                vert3 = (short)(command[5] / 2);
+                                vert4 = (short)(command[6] / 2);
+                                vert5 = (short)(command[7] / 2);
 
                                 Gl.glBegin(Gl.GL_TRIANGLES);
                                 Gl.glVertex3f(vxm[vert0], vym[vert0], vzm[vert0]);
@@ -2190,24 +2179,23 @@ namespace BanjoKazooieLevelEditor {
                         {
 
 
-                            byte[] tempArray;
-                            byte[] tempArray2;
+                            byte[] command;
 
-                            tempArray2 = (byte[])vectorData[i];
+                            command = (byte[])vectorData[i];
 
-                            index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
+                            index = (uint)(command[4] * 0x1000000 + command[5] * 0x10000 + command[6] * 0x100 + command[7]);
 
-                            if (tempArray2[0] == 0x04)
+                            if (command[0] == 0x04)
                             {
                                 byte temp4;
 
-                                temp4 = (byte)(tempArray2[1] >> 1);
+                                temp4 = (byte)(command[1] >> 1);
                                 if (temp4 > 0x3f)
                                 {
                                     temp4 = 0x3f;
                                 }
                                 byte temp7;
-                                temp7 = (byte)(tempArray2[2] >> 2);
+                                temp7 = (byte)(command[2] >> 2);
                                 index = index = ((index << 8) >> 8) / 0x10;
                                 // base_ is the first vertex index of the last load. Cache slot n
                                 // then maps back to vertex base_ + n, assuming the load started at
@@ -2233,17 +2221,16 @@ namespace BanjoKazooieLevelEditor {
                                 continue;
                             }
 
-                            tempArray = tempArray2;
-                            if (tempArray2[0] == 0xbf)
+                            if (command[0] == 0xbf)
                             {
                                 if (transInd == selected)
                                 {
                                     Vert v1 = new Vert();
                                     Vert v2 = new Vert();
                                     Vert v3 = new Vert();
-                                    vert0 = (short)(tempArray[5] / 2);
-                                    vert1 = (short)(tempArray[6] / 2);
-                                    vert2 = (short)(tempArray[7] / 2);
+                                    vert0 = (short)(command[5] / 2);
+                                    vert1 = (short)(command[6] / 2);
+                                    vert2 = (short)(command[7] / 2);
                                     indices[0] = vert0 + base_;
                                     indices[1] = vert1 + base_;
                                     indices[2] = vert2 + base_;
@@ -2264,13 +2251,13 @@ namespace BanjoKazooieLevelEditor {
                                 transInd += 1;
 
                                 continue;
-                            } else if (tempArray[0] == 0xb1) {
-                                vert0 = (short)(tempArray[1] / 2);
-                                vert1 = (short)(tempArray[2] / 2);
-                                vert2 = (short)(tempArray[3] / 2);
-                                vert3 = (short)(tempArray[5] / 2);
-                                vert4 = (short)(tempArray[6] / 2);
-                                vert5 = (short)(tempArray[7] / 2);
+                            } else if (command[0] == 0xb1) {
+                                vert0 = (short)(command[1] / 2);
+                                vert1 = (short)(command[2] / 2);
+                                vert2 = (short)(command[3] / 2);
+                                vert3 = (short)(command[5] / 2);
+                                vert4 = (short)(command[6] / 2);
+                                vert5 = (short)(command[7] / 2);
 
                                 Vert v1 = new Vert();
                                 Vert v2 = new Vert();
@@ -2425,24 +2412,23 @@ namespace BanjoKazooieLevelEditor {
                         for (int i = 0; i < temp; i++)
                         {
 
-                            byte[] tempArray;
-                            byte[] tempArray2;
+                            byte[] command;
 
-                            tempArray2 = (byte[])vectorData[i];
+                            command = (byte[])vectorData[i];
 
-                            index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
+                            index = (uint)(command[4] * 0x1000000 + command[5] * 0x10000 + command[6] * 0x100 + command[7]);
 
-                            if (tempArray2[0] == 0x04)
+                            if (command[0] == 0x04)
                             {
                                 byte temp4;
 
-                                temp4 = (byte)(tempArray2[1] >> 1);
+                                temp4 = (byte)(command[1] >> 1);
                                 if (temp4 > 0x3f)
                                 {
                                     temp4 = 0x3f;
                                 }
                                 byte temp7;
-                                temp7 = (byte)(tempArray2[2] >> 2);
+                                temp7 = (byte)(command[2] >> 2);
                                 index = index = ((index << 8) >> 8) / 0x10;
                                 try
                                 {
@@ -2465,13 +2451,12 @@ namespace BanjoKazooieLevelEditor {
                             }
 
 
-                            tempArray = tempArray2;
-                            if (tempArray2[0] == 0xbf)
+                            if (command[0] == 0xbf)
                             {
                                 Face f = new Face();
-                                vert0 = (short)(tempArray[5] / 2);
-                                vert1 = (short)(tempArray[6] / 2);
-                                vert2 = (short)(tempArray[7] / 2);
+                                vert0 = (short)(command[5] / 2);
+                                vert1 = (short)(command[6] / 2);
+                                vert2 = (short)(command[7] / 2);
 
                                 Gl.glBegin(Gl.GL_TRIANGLES);
                                 Gl.glColor3f(f.m_colorID[0] / 255.0f, f.m_colorID[1] / 255.0f, f.m_colorID[2] / 255.0f);
@@ -2482,14 +2467,14 @@ namespace BanjoKazooieLevelEditor {
 
                                 faces.Add(f);
                             }
-                            else if (tempArray[0] == 0xb1)
+                            else if (command[0] == 0xb1)
                             {
-                                vert0 = (short)(tempArray[1] / 2);
-                                vert1 = (short)(tempArray[2] / 2);
-                                vert2 = (short)(tempArray[3] / 2);
-                                vert3 = (short)(tempArray[5] / 2);
-                                vert4 = (short)(tempArray[6] / 2);
-                                vert5 = (short)(tempArray[7] / 2);
+                                vert0 = (short)(command[1] / 2);
+                                vert1 = (short)(command[2] / 2);
+                                vert2 = (short)(command[3] / 2);
+                                vert3 = (short)(command[5] / 2);
+                                vert4 = (short)(command[6] / 2);
+                                vert5 = (short)(command[7] / 2);
 
                                 Face f = new Face();
 
@@ -2609,24 +2594,23 @@ namespace BanjoKazooieLevelEditor {
                     {
                         for (int i = 0; i < temp; i++)
                         {
-                            byte[] tempArray;
-                            byte[] tempArray2;
+                            byte[] command;
 
-                            tempArray2 = (byte[])vectorData[i];
+                            command = (byte[])vectorData[i];
 
-                            index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
+                            index = (uint)(command[4] * 0x1000000 + command[5] * 0x10000 + command[6] * 0x100 + command[7]);
 
-                            if (tempArray2[0] == 0x04)
+                            if (command[0] == 0x04)
                             {
                                 byte temp4;
 
-                                temp4 = (byte)(tempArray2[1] >> 1);
+                                temp4 = (byte)(command[1] >> 1);
                                 if (temp4 > 0x3f)
                                 {
                                     temp4 = 0x3f;
                                 }
                                 byte temp7;
-                                temp7 = (byte)(tempArray2[2] >> 2);
+                                temp7 = (byte)(command[2] >> 2);
                                 index = index = ((index << 8) >> 8) / 0x10;
                                 try
                                 {
@@ -2649,12 +2633,11 @@ namespace BanjoKazooieLevelEditor {
                             }
 
 
-                            tempArray = tempArray2;
-                            if (tempArray2[0] == 0xbf)
+                            if (command[0] == 0xbf)
                             {
-                                vert0 = (short)(tempArray[5] / 2);
-                                vert1 = (short)(tempArray[6] / 2);
-                                vert2 = (short)(tempArray[7] / 2);
+                                vert0 = (short)(command[5] / 2);
+                                vert1 = (short)(command[6] / 2);
+                                vert2 = (short)(command[7] / 2);
 
                                 Gl.glColor3f(0,0,0);
                                 Gl.glBegin(Gl.GL_LINES);
@@ -2671,14 +2654,14 @@ namespace BanjoKazooieLevelEditor {
                                 Gl.glEnd();
                                 continue;
                             }
-                            else if (tempArray[0] == 0xb1)
+                            else if (command[0] == 0xb1)
                             {
-                                vert0 = (short)(tempArray[1] / 2);
-                                vert1 = (short)(tempArray[2] / 2);
-                                vert2 = (short)(tempArray[3] / 2);
-                                vert3 = (short)(tempArray[5] / 2);
-                                vert4 = (short)(tempArray[6] / 2);
-                                vert5 = (short)(tempArray[7] / 2);
+                                vert0 = (short)(command[1] / 2);
+                                vert1 = (short)(command[2] / 2);
+                                vert2 = (short)(command[3] / 2);
+                                vert3 = (short)(command[5] / 2);
+                                vert4 = (short)(command[6] / 2);
+                                vert5 = (short)(command[7] / 2);
  
 
                                 Gl.glColor3f(0, 0, 0);
@@ -2819,24 +2802,23 @@ namespace BanjoKazooieLevelEditor {
                         {
 
 
-                            byte[] tempArray;
-                            byte[] tempArray2;
+                            byte[] command;
 
-                            tempArray2 = (byte[])vectorData[i];
+                            command = (byte[])vectorData[i];
 
-                            index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
+                            index = (uint)(command[4] * 0x1000000 + command[5] * 0x10000 + command[6] * 0x100 + command[7]);
 
-                            if (tempArray2[0] == 0x04)
+                            if (command[0] == 0x04)
                             {
                                 byte temp4;
 
-                                temp4 = (byte)(tempArray2[1] >> 1);
+                                temp4 = (byte)(command[1] >> 1);
                                 if (temp4 > 0x3f)
                                 {
                                     temp4 = 0x3f;
                                 }
                                 byte temp7;
-                                temp7 = (byte)(tempArray2[2] >> 2);
+                                temp7 = (byte)(command[2] >> 2);
                                 index = index = ((index << 8) >> 8) / 0x10;
                                 try
                                 {
@@ -2862,14 +2844,13 @@ namespace BanjoKazooieLevelEditor {
                                 continue;
                             }
 
-                            tempArray = tempArray2;
-                            if (tempArray2[0] == 0xbf)
+                            if (command[0] == 0xbf)
                             {
                                 if (transInd == selected)
                                 {
-                                    vert0 = (short)(tempArray[5] / 2);
-                                    vert1 = (short)(tempArray[6] / 2);
-                                    vert2 = (short)(tempArray[7] / 2);
+                                    vert0 = (short)(command[5] / 2);
+                                    vert1 = (short)(command[6] / 2);
+                                    vert2 = (short)(command[7] / 2);
 
                                     DrawVert(vxm[vert0], vym[vert0], vzm[vert0], vrm[vert0], vgm[vert0], vbm[vert0], vam[vert0]);
                                     DrawVert(vxm[vert1], vym[vert1], vzm[vert1], vrm[vert1], vgm[vert1], vbm[vert1], vam[vert1]);
@@ -2880,14 +2861,14 @@ namespace BanjoKazooieLevelEditor {
                                 transInd += 1;
                                 continue;
                             }
-                            else if (tempArray[0] == 0xb1)
+                            else if (command[0] == 0xb1)
                             {
-                                vert0 = (short)(tempArray[1] / 2);
-                                vert1 = (short)(tempArray[2] / 2);
-                                vert2 = (short)(tempArray[3] / 2);
-                                vert3 = (short)(tempArray[5] / 2);
-                                vert4 = (short)(tempArray[6] / 2);
-                                vert5 = (short)(tempArray[7] / 2);
+                                vert0 = (short)(command[1] / 2);
+                                vert1 = (short)(command[2] / 2);
+                                vert2 = (short)(command[3] / 2);
+                                vert3 = (short)(command[5] / 2);
+                                vert4 = (short)(command[6] / 2);
+                                vert5 = (short)(command[7] / 2);
 
         
                                 if (transInd == selected)
@@ -3137,24 +3118,23 @@ namespace BanjoKazooieLevelEditor {
                         {
 
 
-                            byte[] tempArray;
-                            byte[] tempArray2;
+                            byte[] command;
 
-                            tempArray2 = (byte[])vectorData[i];
+                            command = (byte[])vectorData[i];
 
-                            index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
+                            index = (uint)(command[4] * 0x1000000 + command[5] * 0x10000 + command[6] * 0x100 + command[7]);
 
-                            if (tempArray2[0] == 0x04)
+                            if (command[0] == 0x04)
                             {
                                 byte temp4;
 
-                                temp4 = (byte)(tempArray2[1] >> 1);
+                                temp4 = (byte)(command[1] >> 1);
                                 if (temp4 > 0x3f)
                                 {
                                     temp4 = 0x3f;
                                 }
                                 byte temp7;
-                                temp7 = (byte)(tempArray2[2] >> 2);
+                                temp7 = (byte)(command[2] >> 2);
                                 index = index = ((index << 8) >> 8) / 0x10;
                                 base_ = (int)index;
                                 try
@@ -3182,12 +3162,11 @@ namespace BanjoKazooieLevelEditor {
                             }
 
 
-                            tempArray = tempArray2;
-                            if (tempArray2[0] == 0xbf)
+                            if (command[0] == 0xbf)
                             {
-                                vert0 = (short)(tempArray[5] / 2);
-                                vert1 = (short)(tempArray[6] / 2);
-                                vert2 = (short)(tempArray[7] / 2);
+                                vert0 = (short)(command[5] / 2);
+                                vert1 = (short)(command[6] / 2);
+                                vert2 = (short)(command[7] / 2);
 
                                 bool found0 = false;
                                 bool found1 = false;
@@ -3209,14 +3188,14 @@ namespace BanjoKazooieLevelEditor {
                                 
                                 continue;
                             }
-                            else if (tempArray[0] == 0xb1)
+                            else if (command[0] == 0xb1)
                             {
-                                vert0 = (short)(tempArray[1] / 2);
-                                vert1 = (short)(tempArray[2] / 2);
-                                vert2 = (short)(tempArray[3] / 2);
-                                vert3 = (short)(tempArray[5] / 2);
-                                vert4 = (short)(tempArray[6] / 2);
-                                vert5 = (short)(tempArray[7] / 2);
+                                vert0 = (short)(command[1] / 2);
+                                vert1 = (short)(command[2] / 2);
+                                vert2 = (short)(command[3] / 2);
+                                vert3 = (short)(command[5] / 2);
+                                vert4 = (short)(command[6] / 2);
+                                vert5 = (short)(command[7] / 2);
 
 
                                 bool found0 = false;
@@ -3342,11 +3321,10 @@ namespace BanjoKazooieLevelEditor {
             else if (objType == 1)
                 structs.RemoveAt(selectedId);
 
-            int i = selectedId;
             if (objType == 0)
-                objectsDList.RemoveAt(i);
+                objectsDList.RemoveAt(selectedId);
             else if (objType == 1)
-                structsDList.RemoveAt(i);
+                structsDList.RemoveAt(selectedId);
 
         
 
@@ -3411,12 +3389,10 @@ namespace BanjoKazooieLevelEditor {
 
             Gl.glReadPixels(x, viewport[3] - y, 1, 1, Gl.GL_RGB, Gl.GL_UNSIGNED_BYTE, pixel);
 
-            int mouseX = x;
-
             float[] depth = new float[1];
-            Gl.glReadPixels(mouseX, viewport[3] - y, 1, 1, Gl.GL_DEPTH_COMPONENT, Gl.GL_FLOAT, depth);
+            Gl.glReadPixels(x, viewport[3] - y, 1, 1, Gl.GL_DEPTH_COMPONENT, Gl.GL_FLOAT, depth);
 
-            Glu.gluUnProject(mouseX, viewport[3] - y, depth[0], modelview, projection, viewport,
+            Glu.gluUnProject(x, viewport[3] - y, depth[0], modelview, projection, viewport,
                 out posX, out posY, out posZ);
 
             Gl.glPopMatrix();
@@ -3480,15 +3456,13 @@ namespace BanjoKazooieLevelEditor {
 
             Gl.glReadPixels(x, viewport[3] - y, 1, 1, Gl.GL_RGB, Gl.GL_UNSIGNED_BYTE, pixel);
 
-            int mouseX = x;
-
             float[] depth = new float[1];
-            Gl.glReadPixels(mouseX, viewport[3] - y, 1, 1, Gl.GL_DEPTH_COMPONENT, Gl.GL_FLOAT, depth);
+            Gl.glReadPixels(x, viewport[3] - y, 1, 1, Gl.GL_DEPTH_COMPONENT, Gl.GL_FLOAT, depth);
 
-            Glu.gluUnProject(mouseX, viewport[3] - y, 0, modelview, projection, viewport,
+            Glu.gluUnProject(x, viewport[3] - y, 0, modelview, projection, viewport,
                 out near_posX, out near_posY, out near_posZ);
 
-            Glu.gluUnProject(mouseX, viewport[3] - y, 1, modelview, projection, viewport,
+            Glu.gluUnProject(x, viewport[3] - y, 1, modelview, projection, viewport,
                 out far_posX, out far_posY, out far_posZ);
 
 
@@ -3604,26 +3578,25 @@ namespace BanjoKazooieLevelEditor {
                         {
 
 
-                            byte[] tempArray;
-                            byte[] tempArray2;
+                            byte[] command;
 
-                            tempArray2 = (byte[])vectorData[i];
-
+                            command = (byte[])vectorData[i];
 
 
-                            index = (uint)(tempArray2[4] * 0x1000000 + tempArray2[5] * 0x10000 + tempArray2[6] * 0x100 + tempArray2[7]);
 
-                            if (tempArray2[0] == 0x04)
+                            index = (uint)(command[4] * 0x1000000 + command[5] * 0x10000 + command[6] * 0x100 + command[7]);
+
+                            if (command[0] == 0x04)
                             {
                                 byte temp4;
 
-                                temp4 = (byte)(tempArray2[1] >> 1);
+                                temp4 = (byte)(command[1] >> 1);
                                 if (temp4 > 0x3f)
                                 {
                                     temp4 = 0x3f;
                                 }
                                 byte temp7;
-                                temp7 = (byte)(tempArray2[2] >> 2);
+                                temp7 = (byte)(command[2] >> 2);
                                 index = index = ((index << 8) >> 8) / 0x10;
                                 try
                                 {
@@ -3652,8 +3625,7 @@ namespace BanjoKazooieLevelEditor {
                             }
 
 
-                            tempArray = tempArray2;
-                            if (tempArray2[0] == 0xbf)
+                            if (command[0] == 0xbf)
                             {
                                 if (triCount < redV)
                                 {
@@ -3676,9 +3648,9 @@ namespace BanjoKazooieLevelEditor {
                                 // inside the first band.
                                 if (triCount < redV)
                                 {
-                                    vert0 = (short)(tempArray[5] / 2);
-                                    vert1 = (short)(tempArray[6] / 2);
-                                    vert2 = (short)(tempArray[7] / 2);
+                                    vert0 = (short)(command[5] / 2);
+                                    vert1 = (short)(command[6] / 2);
+                                    vert2 = (short)(command[7] / 2);
 
                                     Gl.glBegin(Gl.GL_TRIANGLES);
                                     Gl.glVertex3f(vxm[vert0], vym[vert0], vzm[vert0]);
@@ -3688,7 +3660,7 @@ namespace BanjoKazooieLevelEditor {
                                     triCount++;
                                 }
                                 continue;
-                            } else if (tempArray[0] == 0xb1) {
+                            } else if (command[0] == 0xb1) {
                                 if (triCount < redV)
                                 {
                                     Gl.glColor3f(red[0], red[1], red[2]);
@@ -3706,12 +3678,12 @@ namespace BanjoKazooieLevelEditor {
                                     Gl.glColor3f(yellow[0], yellow[1], yellow[2]);
                                 }
 
-                                vert0 = (short)(tempArray[1] / 2);
-                                vert1 = (short)(tempArray[2] / 2);
-                                vert2 = (short)(tempArray[3] / 2);
-                                vert3 = (short)(tempArray[5] / 2);
-                                vert4 = (short)(tempArray[6] / 2);
-                                vert5 = (short)(tempArray[7] / 2);
+                                vert0 = (short)(command[1] / 2);
+                                vert1 = (short)(command[2] / 2);
+                                vert2 = (short)(command[3] / 2);
+                                vert3 = (short)(command[5] / 2);
+                                vert4 = (short)(command[6] / 2);
+                                vert5 = (short)(command[7] / 2);
 
                                 Gl.glBegin(Gl.GL_TRIANGLES);
                                 Gl.glVertex3f(vxm[vert0], vym[vert0], vzm[vert0]);
