@@ -19,11 +19,11 @@ namespace BanjoKazooieLevelEditor
             comp.SetPath(Directory.GetCurrentDirectory() + BaseOnce.Nput);
            
             comp.CompressGZipFile(outDir + file, outDir + file + KeySettings.Segments, false);
-            var bw = new BinaryReader(File.Open(outDir + file + KeySettings.Segments, FileMode.Open));
+            var fileReader = new BinaryReader(File.Open(outDir + file + KeySettings.Segments, FileMode.Open));
             int len;
-            byte[] filedata = new byte[len = (int)bw.BaseStream.Length];
-            bw.BaseStream.Read(filedata, 0, len);
-            bw.Close();
+            byte[] filedata = new byte[len = (int)fileReader.BaseStream.Length];
+            fileReader.BaseStream.Read(filedata, 0, len);
+            fileReader.Close();
             long filelen = comp.compressed_filelen;
             long end = filelen + location;
             // Only compressed_filelen bytes are copied, not the whole output file, and nothing is
@@ -41,11 +41,11 @@ namespace BanjoKazooieLevelEditor
             comp.SetPath(Directory.GetCurrentDirectory() + BaseOnce.Nput);
             
             comp.CompressGZipFile(file, file + KeySettings.Segments, false);
-            var bw = new BinaryReader(File.Open(file + KeySettings.Segments, FileMode.Open));
+            var fileReader = new BinaryReader(File.Open(file + KeySettings.Segments, FileMode.Open));
             int len;
-            byte[] filedata = new byte[len = (int)bw.BaseStream.Length];
-            bw.BaseStream.Read(filedata, 0, len);
-            bw.Close();
+            byte[] filedata = new byte[len = (int)fileReader.BaseStream.Length];
+            fileReader.BaseStream.Read(filedata, 0, len);
+            fileReader.Close();
             // Table entries are read as big-endian 32-bit values: bytes 12 34 56 78 give
             // 0x12345678. The entry 8 bytes later holds the next offset, so pdest - psource is the
             // slot size.
@@ -77,11 +77,11 @@ namespace BanjoKazooieLevelEditor
                 len -= pdest - psource;
                 new SetupFileWritter().stripDown(file, len);
                 comp.CompressGZipFile(file, file + KeySettings.Segments, false);
-                bw = new BinaryReader(File.Open(file + KeySettings.Segments, FileMode.Open));
-                len = (int)bw.BaseStream.Length;
+                fileReader = new BinaryReader(File.Open(file + KeySettings.Segments, FileMode.Open));
+                len = (int)fileReader.BaseStream.Length;
                 filedata = new byte[len];
-                bw.BaseStream.Read(filedata, 0, len);
-                bw.Close();
+                fileReader.BaseStream.Read(filedata, 0, len);
+                fileReader.Close();
                 if (len <= pdest - psource)
                 {
                     for (int c = 0; c < filedata.Length; ++c)
@@ -102,11 +102,11 @@ namespace BanjoKazooieLevelEditor
         public int insertModel(string outDir, string originalFile, string file, int modelPointer, bool extendBounds)
         {
 
-            var bw = new BinaryReader(File.Open(file, FileMode.Open));
+            var fileReader = new BinaryReader(File.Open(file, FileMode.Open));
             int len;
-            byte[] modelData = new byte[len = (int)bw.BaseStream.Length];
-            bw.BaseStream.Read(modelData, 0, len);
-            bw.Close();
+            byte[] modelData = new byte[len = (int)fileReader.BaseStream.Length];
+            fileReader.BaseStream.Read(modelData, 0, len);
+            fileReader.Close();
             if (!File.Exists(originalFile))
             {
                 try
@@ -116,52 +116,52 @@ namespace BanjoKazooieLevelEditor
                     // look for.
                     string hexName = originalFile.Substring(originalFile.LastIndexOf(Properties.ScopeAttributeMode.Platform) + 1);
                     hexName = hexName.Substring(0, hexName.Length - 4);
-                    int num = int.Parse(hexName, System.Globalization.NumberStyles.AllowHexSpecifier);
-                    int num3 = num - 68816;
-                    byte[] array4 = new byte[3];
+                    int address = int.Parse(hexName, System.Globalization.NumberStyles.AllowHexSpecifier);
+                    int tableOffset = address - 68816;
+                    byte[] offsetBytes = new byte[3];
                     // Only the low 24 bits are matched against bytes 1..3 of each entry, so byte 0
                     // of the offset is ignored in the search.
-                    array4[0] = (byte)(num3 >> 16);
-                    array4[1] = (byte)((num3 & 0xff00) >> 8);
-                    array4[2] = (byte)(num3 & 0xff);
-                    bool flag = false;
+                    offsetBytes[0] = (byte)(tableOffset >> 16);
+                    offsetBytes[1] = (byte)((tableOffset & 0xff00) >> 8);
+                    offsetBytes[2] = (byte)(tableOffset & 0xff);
+                    bool found = false;
                     int entry = 0;
-                    int num4 = 0x74E0;
+                    int tableEntry = 0x74E0;
                     // The table is scanned in 8-byte steps from 0x74E0 up to 0x10CD0. If nothing
                     // matches, entry stays 0 and the size is computed from the start of the image.
-                    while (num4 < 0x10CD0 && !flag)
+                    while (tableEntry < 0x10CD0 && !found)
                     {
                         // An entry matches when its offset equals the target and the next entry's
                         // offset differs. This skips zero-length entries that share the same
                         // offset.
-                        if ((((rom[num4 + 1] == array4[0]) && (rom[num4 + 2] == array4[1])) && (rom[num4 + 3] == array4[2])) && ((rom[num4 + 8] * 0x1000000) + (rom[num4 + 8 + 1] * 0x10000) + (rom[(num4 + 8) + 2] * 0x100) + rom[(num4 + 8) + 3]) != num3)
+                        if ((((rom[tableEntry + 1] == offsetBytes[0]) && (rom[tableEntry + 2] == offsetBytes[1])) && (rom[tableEntry + 3] == offsetBytes[2])) && ((rom[tableEntry + 8] * 0x1000000) + (rom[tableEntry + 8 + 1] * 0x10000) + (rom[(tableEntry + 8) + 2] * 0x100) + rom[(tableEntry + 8) + 3]) != tableOffset)
                         {
-                            flag = true;
-                            entry = num4;
+                            found = true;
+                            entry = tableEntry;
                         }
-                        num4 += 8;
+                        tableEntry += 8;
                     }
-                    int num2;
+                    int compressedLength;
                     // The compressed length is the next entry's offset minus this entry's offset.
-                    array4 = new byte[num2 = ((rom[entry + 8] * 0x1000000) + (rom[entry + 8 + 1] * 0x10000) + (rom[(entry + 8) + 2] * 0x100) + rom[(entry + 8) + 3]) - ((rom[entry] * 0x1000000) + (rom[entry + 1] * 0x10000) + (rom[entry + 2] * 0x100) + rom[entry + 3])];
-                    num = num3 + 68816;
-                    int num6 = 0;
-                    while (num6 < num2)
+                    byte[] compressed = new byte[compressedLength = ((rom[entry + 8] * 0x1000000) + (rom[entry + 8 + 1] * 0x10000) + (rom[(entry + 8) + 2] * 0x100) + rom[(entry + 8) + 3]) - ((rom[entry] * 0x1000000) + (rom[entry + 1] * 0x10000) + (rom[entry + 2] * 0x100) + rom[entry + 3])];
+                    address = tableOffset + 68816;
+                    int i = 0;
+                    while (i < compressedLength)
                     {
-                        array4[num6] = rom[num + num6];
-                        num6++;
+                        compressed[i] = rom[address + i];
+                        i++;
                     }
                     var comp = new GECompression();
-                    comp.SetCompressedBuffer(array4, num2);
-                    num = 0;
-                    // num receives the decompressed length, and only that many bytes are written
-                    // to the original file.
-                    array4 = comp.OutputDecompressedBuffer(ref num, ref num2);
-                    FileStream stream2 = File.Create(originalFile);
-                    BinaryWriter writer3 = new BinaryWriter(stream2);
-                    writer3.Write(array4, 0, num);
-                    writer3.Close();
-                    stream2.Close();
+                    comp.SetCompressedBuffer(compressed, compressedLength);
+                    int decompressedLength = 0;
+                    // decompressedLength receives the decompressed length, and only that many
+                    // bytes are written to the original file.
+                    byte[] decompressed = comp.OutputDecompressedBuffer(ref decompressedLength, ref compressedLength);
+                    FileStream stream = File.Create(originalFile);
+                    BinaryWriter writer = new BinaryWriter(stream);
+                    writer.Write(decompressed, 0, decompressedLength);
+                    writer.Close();
+                    stream.Close();
                 }
                 catch (Exception)
                 {
@@ -175,17 +175,17 @@ namespace BanjoKazooieLevelEditor
             {
                 BinaryReader reader = new BinaryReader(File.Open(originalFile, FileMode.Open));
                 len = (int)reader.BaseStream.Length;
-                byte[] buffer = new byte[len];
-                reader.BaseStream.Read(buffer, 0, len);
+                byte[] originalModel = new byte[len];
+                reader.BaseStream.Read(originalModel, 0, len);
                 // The big-endian word at 0x10 gives the offset of a 0x18-byte block. That block is
                 // copied from the original model into the same position in the new model.
-                int index = (buffer[0x10] * 0x1000000) + (buffer[0x11] * 0x10000) + (buffer[0x12] * 0x100) + buffer[0x13];
+                int index = (originalModel[0x10] * 0x1000000) + (originalModel[0x11] * 0x10000) + (originalModel[0x12] * 0x100) + originalModel[0x13];
                 len = index + 0x18;
-                byte[] array = new byte[0x18];
+                byte[] headerBlock = new byte[0x18];
                 int c = 0;
                 while (index < len)
                 {
-                    array[c] = buffer[index];
+                    headerBlock[c] = originalModel[index];
                     index += 1;
                     c++;
                 }
@@ -194,63 +194,63 @@ namespace BanjoKazooieLevelEditor
                 // instead of the original's values.
                 if (extendBounds)
                 {
-                    array[0] = 0x80;
-                    array[1] = 0x00;
-                    array[2] = 0xFC;
-                    array[3] = 0x93;
-                    array[4] = 0x80;
-                    array[5] = 0x00;
-                    array[6] = 0x70;
-                    array[7] = 0x00;
-                    array[8] = 0x30;
-                    array[9] = 0x00;
-                    array[10] = 0x70;
-                    array[11] = 0x00;
-                    array[12] = 0x05;
-                    array[13] = 0x3C;
-                    array[14] = 0x03;
-                    array[15] = 0x80;
-                    array[16] = 0xFA;
-                    array[17] = 0xBA;
-                    array[18] = 0x28;
-                    array[19] = 0x84;
-                    array[20] = 0x1E;
-                    array[21] = 0xC8;
-                    array[22] = 0x70;
-                    array[23] = 0x00;
+                    headerBlock[0] = 0x80;
+                    headerBlock[1] = 0x00;
+                    headerBlock[2] = 0xFC;
+                    headerBlock[3] = 0x93;
+                    headerBlock[4] = 0x80;
+                    headerBlock[5] = 0x00;
+                    headerBlock[6] = 0x70;
+                    headerBlock[7] = 0x00;
+                    headerBlock[8] = 0x30;
+                    headerBlock[9] = 0x00;
+                    headerBlock[10] = 0x70;
+                    headerBlock[11] = 0x00;
+                    headerBlock[12] = 0x05;
+                    headerBlock[13] = 0x3C;
+                    headerBlock[14] = 0x03;
+                    headerBlock[15] = 0x80;
+                    headerBlock[16] = 0xFA;
+                    headerBlock[17] = 0xBA;
+                    headerBlock[18] = 0x28;
+                    headerBlock[19] = 0x84;
+                    headerBlock[20] = 0x1E;
+                    headerBlock[21] = 0xC8;
+                    headerBlock[22] = 0x70;
+                    headerBlock[23] = 0x00;
                 }
-                int index2 = (modelData[0x10] * 0x1000000) + (modelData[0x11] * 0x10000) + (modelData[0x12] * 0x100) + modelData[0x13];
-                len = index2 + 0x18;
+                int newHeaderOffset = (modelData[0x10] * 0x1000000) + (modelData[0x11] * 0x10000) + (modelData[0x12] * 0x100) + modelData[0x13];
+                len = newHeaderOffset + 0x18;
                 c = 0;
-                while (index2 < len)
+                while (newHeaderOffset < len)
                 {
-                    modelData[index2] = array[c];
-                    index2++;
+                    modelData[newHeaderOffset] = headerBlock[c];
+                    newHeaderOffset++;
                     ++c;
                 }
-                List<byte> original = new List<byte>(modelData);
-                int count = original.Count;
+                List<byte> paddedModel = new List<byte>(modelData);
+                int count = paddedModel.Count;
                 // The new model is zero-padded up to the original's length before compression.
-                while (count < buffer.Length)
+                while (count < originalModel.Length)
                 {
-                    original.Add(0);
+                    paddedModel.Add(0);
                     count++;
                 }
                 string name = file.Substring(file.LastIndexOf(Properties.ScopeAttributeMode.Platform) + 1);
                 FileStream outstream = File.Create(outDir + name);
-                BinaryWriter writer2 = new BinaryWriter(outstream);
-                writer2.Write(original.ToArray());
-                writer2.Close();
+                BinaryWriter writer = new BinaryWriter(outstream);
+                writer.Write(paddedModel.ToArray());
+                writer.Close();
                 outstream.Close();
                 var comp = new GECompression();
                 comp.SetPath(Directory.GetCurrentDirectory() + BaseOnce.Nput);
                
 
                 comp.CompressGZipFile(outDir + name, outDir + name + KeySettings.Segments, false);
-                bw = new BinaryReader(File.Open(outDir + name + KeySettings.Segments, FileMode.Open));
-                modelData = new byte[len = (int)bw.BaseStream.Length];
-                bw.BaseStream.Read(modelData, 0, len);
-                bw.Close();
+                fileReader = new BinaryReader(File.Open(outDir + name + KeySettings.Segments, FileMode.Open));
+                modelData = new byte[len = (int)fileReader.BaseStream.Length];
+                fileReader.BaseStream.Read(modelData, 0, len);
+                fileReader.Close();
 
                 index = rom[modelPointer] * 0x1000000 + rom[modelPointer + 1] * 0x10000 + rom[modelPointer + 2] * 0x100 + rom[modelPointer + 3];
                 index = index + 68816;
@@ -283,86 +283,86 @@ namespace BanjoKazooieLevelEditor
 
         public void insertBlankModel(string outDir, string originalFile, string file, int modelPointer)
         {
-            var bw = new BinaryReader(File.Open(file, FileMode.Open));
+            var fileReader = new BinaryReader(File.Open(file, FileMode.Open));
             int len;
-            byte[] modelData = new byte[len = (int)bw.BaseStream.Length];
-            bw.BaseStream.Read(modelData, 0, len);
-            bw.Close();
+            byte[] modelData = new byte[len = (int)fileReader.BaseStream.Length];
+            fileReader.BaseStream.Read(modelData, 0, len);
+            fileReader.Close();
             if (!File.Exists(originalFile))
             {
                 try
                 {
                     string hexName = originalFile.Substring(originalFile.LastIndexOf(Properties.ScopeAttributeMode.Platform) + 1);
                     hexName = hexName.Substring(0, hexName.Length - 4);
-                    int num = int.Parse(hexName, System.Globalization.NumberStyles.AllowHexSpecifier);
-                    num -= 68816;
-                    byte[] loc = new byte[3];
-                    loc[0] = (byte)(num >> 16);
-                    loc[1] = (byte)((num & 0xff00) >> 8);
-                    loc[2] = (byte)(num & 0xff);
+                    int tableOffset = int.Parse(hexName, System.Globalization.NumberStyles.AllowHexSpecifier);
+                    tableOffset -= 68816;
+                    byte[] offsetBytes = new byte[3];
+                    offsetBytes[0] = (byte)(tableOffset >> 16);
+                    offsetBytes[1] = (byte)((tableOffset & 0xff00) >> 8);
+                    offsetBytes[2] = (byte)(tableOffset & 0xff);
                     bool found = false;
                     int entry = 0;
-                    int tableIndex = 0x74E0;
-                    for (; tableIndex < 0x10CD0 && !found; tableIndex = tableIndex + 8)
+                    int tableEntry = 0x74E0;
+                    for (; tableEntry < 0x10CD0 && !found; tableEntry = tableEntry + 8)
                     {
-                        if ((((rom[tableIndex + 1] == loc[0]) && (rom[tableIndex + 2] == loc[1])) && (rom[tableIndex + 3] == loc[2])) && ((rom[tableIndex + 8] * 0x1000000) + (rom[tableIndex + 8 + 1] * 0x10000) + (rom[(tableIndex + 8) + 2] * 0x100) + rom[(tableIndex + 8) + 3]) != num)
+                        if ((((rom[tableEntry + 1] == offsetBytes[0]) && (rom[tableEntry + 2] == offsetBytes[1])) && (rom[tableEntry + 3] == offsetBytes[2])) && ((rom[tableEntry + 8] * 0x1000000) + (rom[tableEntry + 8 + 1] * 0x10000) + (rom[(tableEntry + 8) + 2] * 0x100) + rom[(tableEntry + 8) + 3]) != tableOffset)
                         {
                             found = true;
-                            entry = tableIndex;
+                            entry = tableEntry;
                         }
                     }
                     int length = (rom[entry + 8] * 0x1000000) + (rom[entry + 8 + 1] * 0x10000) + (rom[(entry + 8) + 2] * 0x100) + rom[(entry + 8) + 3];
 
                     length = length - ((rom[entry] * 0x1000000) + (rom[entry + 1] * 0x10000) + (rom[entry + 2] * 0x100) + rom[entry + 3]);
                     byte[] compressed = new byte[length];
-                    tableIndex = num + 68816;
+                    int address = tableOffset + 68816;
                     for (int i = 0; i < length; ++i)
-                        compressed[i] = rom[tableIndex + i];
+                        compressed[i] = rom[address + i];
                     
                     var decompressor = new GECompression();
                     decompressor.SetCompressedBuffer(compressed, length);
-                    tableIndex = 0;
-                    byte[] leveldec = decompressor.OutputDecompressedBuffer(ref tableIndex, ref length);
-                    FileStream stream2 = File.Create(originalFile);
-                    BinaryWriter writer3 = new BinaryWriter(stream2);
-                    writer3.Write(leveldec, 0, tableIndex);
-                    writer3.Close();
-                    stream2.Close();
+                    int decompressedLength = 0;
+                    byte[] decompressed = decompressor.OutputDecompressedBuffer(ref decompressedLength, ref length);
+                    FileStream stream = File.Create(originalFile);
+                    BinaryWriter writer = new BinaryWriter(stream);
+                    writer.Write(decompressed, 0, decompressedLength);
+                    writer.Close();
+                    stream.Close();
                 }
                 catch{}
             }
             // Unlike insertModel, there is no size check here. The original file must exist at
             // this point or File.Open throws.
-            bw = new BinaryReader(File.Open(originalFile, FileMode.Open));
-            len = (int)bw.BaseStream.Length;
+            fileReader = new BinaryReader(File.Open(originalFile, FileMode.Open));
+            len = (int)fileReader.BaseStream.Length;
             byte[] original = new byte[len];
-            bw.BaseStream.Read(original, 0, len);
+            fileReader.BaseStream.Read(original, 0, len);
             int index = (original[0x10] * 0x1000000) + (original[0x11] * 0x10000) + (original[0x12] * 0x100) + original[0x13];
 
             len = index + 0x18;
-            byte[] blank = new byte[0x18];
+            byte[] headerBlock = new byte[0x18];
             int c = 0;
             while (index < len)
             {
-                blank[c] = original[index];
+                headerBlock[c] = original[index];
                 index++;
                 ++c;
             }
-            bw.Close();
+            fileReader.Close();
             index = (modelData[0x10] * 0x1000000) + (modelData[0x11] * 0x10000) + (modelData[0x12] * 0x100) + modelData[0x13];
             len = index + 0x18;
             c = 0;
             while (index < len)
             {
-                modelData[index] = blank[c];
+                modelData[index] = headerBlock[c];
                 index++;
                 ++c;
             }
-            List<byte> list = new List<byte>(modelData);
-            int count = list.Count;
+            List<byte> paddedModel = new List<byte>(modelData);
+            int count = paddedModel.Count;
             while (count < original.Length)
             {
-                list.Add(0);
+                paddedModel.Add(0);
                 ++count;
             }
             index = rom[modelPointer] * 0x1000000 + rom[modelPointer + 1] * 0x10000 + rom[modelPointer + 2] * 0x100 + rom[modelPointer + 3] + 68816;
@@ -379,20 +379,20 @@ namespace BanjoKazooieLevelEditor
                 rom[j] = 0;
             }
             FileStream outstream = File.Create(outDir + Properties.CultureStyle.NetText);
-            BinaryWriter writer2 = new BinaryWriter(outstream);
-            writer2.Write(list.ToArray());
-            writer2.Close();
+            BinaryWriter modelWriter = new BinaryWriter(outstream);
+            modelWriter.Write(paddedModel.ToArray());
+            modelWriter.Close();
             outstream.Close();
             var comp = new GECompression();
             comp.SetPath(Directory.GetCurrentDirectory() + BaseOnce.Nput);
             
 
             comp.CompressGZipFile(outDir + Properties.CultureStyle.NetText, outDir + Properties.SerializationString.Debugging, false);
-            bw = new BinaryReader(File.Open(outDir + Properties.SerializationString.Debugging, FileMode.Open));
-            len = (int)bw.BaseStream.Length;
+            fileReader = new BinaryReader(File.Open(outDir + Properties.SerializationString.Debugging, FileMode.Open));
+            len = (int)fileReader.BaseStream.Length;
             modelData = new byte[len];
-            bw.BaseStream.Read(modelData, 0, len);
-            bw.Close();
+            fileReader.BaseStream.Read(modelData, 0, len);
+            fileReader.Close();
             // The compressed blank model is written from the start of the slot without any check
             // against size.
             for (int j = index; j - index < len; ++j)
