@@ -408,10 +408,10 @@ namespace BanjoKazooieLevelEditor
         }
 
         /// <summary>
-        /// Returns the palette colour itself, not an index. The palette is never empty, so the
+        /// Returns the palette colour nearest to the given one. The palette is never empty, so the
         /// starting index 0 is always replaced.
         /// </summary>
-        public System.Drawing.Color GetNearestColorLabelIndex(System.Drawing.Color color)
+        public System.Drawing.Color GetNearestColor(System.Drawing.Color color)
         {
             double lowestDiff = double.MaxValue;
             int lowestDiffIndex = 0;

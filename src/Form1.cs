@@ -658,19 +658,19 @@ namespace BanjoKazooieLevelEditor
                 start = 0xF362EB;
                 // 0xF362EB + 0x1C97 = 0xF37F82, so the carried block ends at the same address the
                 // else branch measures to.
-                int romSize = 0x1C97;
+                int carriedBlockLength = 0x1C97;
 
 
                 // The block is copied from the image as it was before the setup was inserted, so a
                 // longer setup that now covers the block's old place cannot corrupt it.
-                System.Array.Copy(original, start, rom, newEndOfSetupFile, romSize);
+                System.Array.Copy(original, start, rom, newEndOfSetupFile, carriedBlockLength);
 
                 // Zeros fill up to 0xF37F90, where the setup region handled by KnowNoMoves and
                 // KnowAllMoves starts. A negative padding writes nothing.
-                int padding = 0xF37F90 - (newEndOfSetupFile + romSize);
+                int padding = 0xF37F90 - (newEndOfSetupFile + carriedBlockLength);
                 for (int i = 0; i < padding; i++)
                 {
-                    rom[newEndOfSetupFile + romSize + i] = 0x0;
+                    rom[newEndOfSetupFile + carriedBlockLength + i] = 0x0;
                 }
 
                 rb = new RomBuilder((byte[])rom.Clone());
@@ -749,18 +749,18 @@ namespace BanjoKazooieLevelEditor
                 start = end;
                 // Measured from the found header up to 0xF37F82, matching the fixed 0x1C97 used
                 // when the header is at 0xF362EB.
-                int romSize = 0xF37F82 - end;
+                int carriedBlockLength = 0xF37F82 - end;
 
 
-                for (int i = 0; i < romSize; i++)
+                for (int i = 0; i < carriedBlockLength; i++)
                 {
                     rom[newEndOfSetupFile + i] = original[start + i];
                 }
 
-                int padding = 0xF37F90 - (newEndOfSetupFile + romSize);
+                int padding = 0xF37F90 - (newEndOfSetupFile + carriedBlockLength);
                 for (int i = 0; i < padding && i < 0xF37F90; i++)
                 {
-                    rom[newEndOfSetupFile + romSize + i] = 0x0;
+                    rom[newEndOfSetupFile + carriedBlockLength + i] = 0x0;
                 }
 
                 rb = new RomBuilder((byte[])rom.Clone());

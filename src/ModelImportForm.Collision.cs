@@ -8,7 +8,7 @@ namespace BanjoKazooieLevelEditor {
         /// three fixed bytes, then collision, sound and ground type. Returns how many entries were
         /// written.
         /// </summary>
-        private int CalcColGroup(List<bool> remIndex, List<TriangleGL> triangles, ref List<byte> collision) {
+        private int CalcColGroup(List<bool> include, List<TriangleGL> triangles, ref List<byte> collision) {
             int returnValue = 0;
             int vertIndex = 0;
             // vertIndex advances by 3 for every triangle, written or not, so each index stays the
@@ -16,9 +16,9 @@ namespace BanjoKazooieLevelEditor {
             // only their low 16 bits.
             for (int i = 0; i < triangles.Count; i++) {
                 // A collisionType of 0xFF means the triangle has no collision and gets no entry,
-                // even when remIndex selects it. remIndex must have at least triangles.Count
+                // even when include selects it. include must have at least triangles.Count
                 // items.
-                if (remIndex[i] && triangles[i].collisionType != (byte)0xFF) {
+                if (include[i] && triangles[i].collisionType != (byte)0xFF) {
                     collision.Add((byte)(vertIndex >> 8));
                     collision.Add((byte)vertIndex);
                     vertIndex++;
@@ -47,11 +47,11 @@ namespace BanjoKazooieLevelEditor {
         /// and moves collisionLoc past each entry. Consecutive calls therefore append one group
         /// after another.
         /// </summary>
-        private int CalcColGroup(List<bool> remIndex, List<TriangleGL> triangles, ref byte[] collision, ref int collisionLoc) {
+        private int CalcColGroup(List<bool> include, List<TriangleGL> triangles, ref byte[] collision, ref int collisionLoc) {
             int returnValue = 0;
             int vertIndex = 0;
             for (int i = 0; i < triangles.Count; i++) {
-                if (remIndex[i] && triangles[i].collisionType != (byte)0xFF) {
+                if (include[i] && triangles[i].collisionType != (byte)0xFF) {
                     collision[collisionLoc] = (byte)(vertIndex >> 8);
                     collision[collisionLoc + 1] = (byte)vertIndex;
                     vertIndex++;

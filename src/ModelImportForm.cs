@@ -66,7 +66,7 @@ namespace BanjoKazooieLevelEditor
 
 
             
-            int CRadius = 0;
+            int cellSize = 0;
             int BoxesSize = (10000000);
             int gridSetX = 0;
             int gridSetZ = 0;
@@ -76,26 +76,26 @@ namespace BanjoKazooieLevelEditor
             int gridMaxY = 0;
             // Grow the cell size in steps of 1000 until the grid holds at most 1000 cells,
             // stopping at 10000 even if the count is still larger.
-            while(BoxesSize > 1000 && CRadius != 10000)
+            while(BoxesSize > 1000 && cellSize != 10000)
             {
-                CRadius += 1000;
+                cellSize += 1000;
                 // Integer division truncates toward zero, so non-multiples step down by one to
                 // reach the lower cell. For example, MinX = -2500 with size 1000 gives -2, then
                 // -3.
-                gridSetX = MinX / CRadius;
-                if (MinX % CRadius != 0)
+                gridSetX = MinX / cellSize;
+                if (MinX % cellSize != 0)
                     gridSetX -= 1;
-                gridSetZ = MinZ / CRadius;
-                if (MinZ % CRadius != 0)
+                gridSetZ = MinZ / cellSize;
+                if (MinZ % cellSize != 0)
                     gridSetZ -= 1;
-                gridSetY = MinY / CRadius;
-                if (MinY % CRadius != 0)
+                gridSetY = MinY / cellSize;
+                if (MinY % cellSize != 0)
                     gridSetY -= 1;
                 // Max cells use plain truncation, so a positive max lands in the cell that
                 // contains it.
-                gridMaxX = MaxX / CRadius;
-                gridMaxZ = MaxZ / CRadius;
-                gridMaxY = MaxY / CRadius;
+                gridMaxX = MaxX / cellSize;
+                gridMaxZ = MaxZ / cellSize;
+                gridMaxY = MaxY / cellSize;
                 // This count assumes the minimum cell is not positive. It is used only to size the
                 // search; the real counts are computed again below.
                 int XIt = Math.Abs(gridSetX) + gridMaxX + 1;
@@ -143,8 +143,8 @@ namespace BanjoKazooieLevelEditor
 
 
                 // Bytes 18 and 19 hold the cell size, high byte first.
-                Header.Add((byte)((CRadius) >> 8));
-                Header.Add((byte)(CRadius));
+                Header.Add((byte)((cellSize) >> 8));
+                Header.Add((byte)(cellSize));
 
 
                 // Bytes 20 and 21 are later set to the total group count. Bytes 22 and 23 stay
@@ -185,19 +185,19 @@ namespace BanjoKazooieLevelEditor
                     
                         // This is the corner of the cell, shifted by half a size to the center.
                         // The size is a multiple of 1000, so halving it is exact.
-                        float XPos = (gridSetX + i) * CRadius;
-                        float ZPos = (gridSetZ + p) * CRadius;
-                        float YPos = (gridSetY + j) * CRadius;
+                        float XPos = (gridSetX + i) * cellSize;
+                        float ZPos = (gridSetZ + p) * cellSize;
+                        float YPos = (gridSetY + j) * cellSize;
 
-                        XPos += CRadius / 2;
-                        ZPos += CRadius / 2;
-                        YPos += CRadius / 2;
+                        XPos += cellSize / 2;
+                        ZPos += cellSize / 2;
+                        YPos += cellSize / 2;
 
                         for(int k = 0; k < triangleGLs.Count; k++)
                         {
                             // The box is tested with center bc and half-extent bs on each axis.
                             float[] bc = new float[3] { XPos, ZPos, YPos };
-                            float[] bs = new float[3] { CRadius / 2, CRadius / 2, CRadius / 2 };
+                            float[] bs = new float[3] { cellSize / 2, cellSize / 2, cellSize / 2 };
                             float[][] verts = new float[3][];
                             verts[0] = new float[3] { triangleGLs[k].verts[0].x, triangleGLs[k].verts[0].y, triangleGLs[k].verts[0].z };
                             verts[1] = new float[3] { triangleGLs[k].verts[1].x, triangleGLs[k].verts[1].y, triangleGLs[k].verts[1].z  };

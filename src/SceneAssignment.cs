@@ -251,10 +251,10 @@ namespace BanjoKazooieLevelEditor
             // id and bytes 6-7 the level id, both big-endian: 0x01 0x2A gives 298.
             for (int i = 0x8284; i < 0x8693; i += 8)
             {
-                int levelChanger = (decompressedFile[i + 4] * 0x100) + decompressedFile[i + 5];
-                int mapChanger = (decompressedFile[i + 6] * 0x100) + decompressedFile[i + 7];
+                int mapId = (decompressedFile[i + 4] * 0x100) + decompressedFile[i + 5];
+                int levelId = (decompressedFile[i + 6] * 0x100) + decompressedFile[i + 7];
 
-                BKLevelMap temp = new BKLevelMap(levelChanger, mapChanger);
+                BKLevelMap temp = new BKLevelMap(mapId, levelId);
 
                 bkmaps.Add(temp);
             }
@@ -344,9 +344,9 @@ namespace BanjoKazooieLevelEditor
                     // rewrites only that one.
                     for (int a = 0x8284; a < 0x8693; a += 8)
                     {
-                        int levelChanger = (decompressedFile[a + 4] * 0x100) + decompressedFile[a + 5];
+                        int mapId = (decompressedFile[a + 4] * 0x100) + decompressedFile[a + 5];
 
-                        if (levelChanger == bkmaps[map_lv.SelectedIndices[0]].mapID)
+                        if (mapId == bkmaps[map_lv.SelectedIndices[0]].mapID)
                         {
                             // The level id is written big-endian with a zero high byte. Ids 1 to
                             // 13 fit in the low byte.

@@ -92,10 +92,10 @@ namespace BanjoKazooieLevelEditor
             byte[] compressed = new byte[compressedSize];
             for (int i = 0; i < compressedSize; i++)
                 compressed[i] = rom[F9CAE0_file_loc + i];
-            GECompression test = new GECompression();
-            test.SetCompressedBuffer(compressed, compressedSize);
+            GECompression decompressor = new GECompression();
+            decompressor.SetCompressedBuffer(compressed, compressedSize);
             int decompressedSize = 0;
-            compressed = test.OutputDecompressedBuffer(ref decompressedSize, ref compressedSize);
+            compressed = decompressor.OutputDecompressedBuffer(ref decompressedSize, ref compressedSize);
             // Only the first 0x16600 decompressed bytes are kept; the decompressed output must be
             // at least that long or this copy throws.
             decompressedFile = new byte[0x16600];
@@ -158,9 +158,9 @@ namespace BanjoKazooieLevelEditor
         public void inject()
         {
             FileStream fs = File.Create(outDir + @"\decompressedSkyboxes.bin");
-            BinaryWriter br = new BinaryWriter(fs);
-            br.Write(decompressedFile, 0, decompressedFile.Count());
-            br.Close();
+            BinaryWriter writer = new BinaryWriter(fs);
+            writer.Write(decompressedFile, 0, decompressedFile.Count());
+            writer.Close();
             fs.Close();
             // RomBuilder works on a copy, so rom is left unchanged if insertion throws.
             RomBuilder rbs = new RomBuilder((byte[])rom.Clone());

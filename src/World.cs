@@ -689,8 +689,8 @@ namespace BanjoKazooieLevelEditor {
         public void drawCamera(CameraObject cam) {
             int x;
 
-            int a, c, g;
-            int d, e, p, r, s, u, h;
+            int frameZ, frameTop, apexZ;
+            int frameLeft, frameBottom, frameRight, markLeft, markTipY, markRight, markBaseY;
 
             x = Gl.glGenLists(1);
             uint i = (uint)x;
@@ -702,47 +702,47 @@ namespace BanjoKazooieLevelEditor {
             Gl.glRotatef(cam.pitch, 1.0f, 0.0f, 0.0f);
             Gl.glBegin(Gl.GL_LINES);
 
-                d = -50; 
+                frameLeft = -50; 
             
-                e = -50; 
+                frameBottom = -50; 
                 
-                a = 0;
+                frameZ = 0;
                 
-                p = 50; 
+                frameRight = 50; 
                 
-                c = 50; 
+                frameTop = 50; 
 
   
-                r = -40; 
+                markLeft = -40; 
             
-                h = 55; 
+                markBaseY = 55; 
           
-                u = 40;
+                markRight = 40;
            
-                s = 85; 
+                markTipY = 85; 
             
-                g = 50; 
+                apexZ = 50; 
           
 
   
-            Gl.glVertex3f(d, e, a);
-            Gl.glVertex3f(p, e, a);
-            Gl.glVertex3f(d, c, a);
-            Gl.glVertex3f(p, c, a);
+            Gl.glVertex3f(frameLeft, frameBottom, frameZ);
+            Gl.glVertex3f(frameRight, frameBottom, frameZ);
+            Gl.glVertex3f(frameLeft, frameTop, frameZ);
+            Gl.glVertex3f(frameRight, frameTop, frameZ);
 
-            Gl.glVertex3f(d, e, a);
-            Gl.glVertex3f(d, c, a);
-            Gl.glVertex3f(p, e, a);
-            Gl.glVertex3f(p, c, a);
+            Gl.glVertex3f(frameLeft, frameBottom, frameZ);
+            Gl.glVertex3f(frameLeft, frameTop, frameZ);
+            Gl.glVertex3f(frameRight, frameBottom, frameZ);
+            Gl.glVertex3f(frameRight, frameTop, frameZ);
 
-            Gl.glVertex3f(d, e, a);
-            Gl.glVertex3f(0, 0, g);
-            Gl.glVertex3f(d, c, a);
-            Gl.glVertex3f(0, 0, g);
-            Gl.glVertex3f(p, e, a);
-            Gl.glVertex3f(0, 0, g);
-            Gl.glVertex3f(p, c, a);
-            Gl.glVertex3f(0, 0, g);
+            Gl.glVertex3f(frameLeft, frameBottom, frameZ);
+            Gl.glVertex3f(0, 0, apexZ);
+            Gl.glVertex3f(frameLeft, frameTop, frameZ);
+            Gl.glVertex3f(0, 0, apexZ);
+            Gl.glVertex3f(frameRight, frameBottom, frameZ);
+            Gl.glVertex3f(0, 0, apexZ);
+            Gl.glVertex3f(frameRight, frameTop, frameZ);
+            Gl.glVertex3f(0, 0, apexZ);
             Gl.glEnd();
 
             //tri
@@ -750,9 +750,9 @@ namespace BanjoKazooieLevelEditor {
             // The black triangle sits above the frame (y from 55 to 85), so the up direction of
             // the camera can be seen.
             Gl.glColor3b((sbyte)0, (sbyte)0, (sbyte)0);
-            Gl.glVertex3f(r, h, a);
-            Gl.glVertex3f(0, s, a);
-            Gl.glVertex3f(u, h, a);
+            Gl.glVertex3f(markLeft, markBaseY, frameZ);
+            Gl.glVertex3f(0, markTipY, frameZ);
+            Gl.glVertex3f(markRight, markBaseY, frameZ);
             Gl.glEnd();
 
             Gl.glPopMatrix();
