@@ -1,7 +1,7 @@
 namespace BanjoKazooieLevelEditor
 {
 	/// <summary>
-	/// String holders that the code names and no file of the first commit declares. Their texts are
+	/// String holders that the code names and no other file declares. Their texts are
 	/// not known: each reads its own unused even index, and the build's table leaves every entry empty.
 	/// </summary>
 	public static class Abandoned

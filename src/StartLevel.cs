@@ -39,8 +39,8 @@ namespace BanjoKazooieLevelEditor
             for (int i = 0; i < maps.Count(); i++)
             {
                 // Removing shifts later entries down, so i is stepped back to avoid skipping one.
-                // Only named maps stay, which keeps maps in step with levels_lb indices, as line
-                // 120 relies on.
+                // Only named maps stay, which keeps maps in step with levels_lb indices, as
+                // updateRom_btn_Click relies on.
                 if (maps[i].mapName == "")
                 {
                     maps.RemoveAt(i);
@@ -126,7 +126,7 @@ namespace BanjoKazooieLevelEditor
                     byte[] newLV = _comp.OutputDecompressedBuffer(ref outSize, ref compressedSize);
 
                     // The level number is written at three fixed offsets in the decompressed data.
-                    // IDs come from 0 to 0xFF (line 30), so the byte cast keeps the value.
+                    // IDs come from 0 to 0xFF (see the constructor), so the byte cast keeps the value.
                     newLV[0x3E17B] = (byte) maps[levels_lb.SelectedIndex].mapID;
                     newLV[0x986FA] = (byte) maps[levels_lb.SelectedIndex].mapID;
                     newLV[0x98BAE] = (byte) maps[levels_lb.SelectedIndex].mapID;
@@ -153,13 +153,13 @@ namespace BanjoKazooieLevelEditor
 
                     // The builder works on a copy. rom is replaced only with its result.
                     RomBuilder builder = new RomBuilder((byte[])rom.Clone());
-                    int inserted_size = builder.insertDecompressedFile(outDir, "D1CC92_to_E729C2.bin", 15957904);
+                    int inserted_size = builder.insertDecompressedFile(outDir, "D1CC92_to_E729C2.bin", offset);
                     rom = builder.rom.ToArray();
 
                     // The saved tail is placed directly after the new compressed block, so later
                     // data moves with its size. For example, a 400000-byte block puts the tail at
                     // 16357904.
-                    compressedSize = 15957904 + inserted_size;
+                    compressedSize = offset + inserted_size;
                     for (int i = 0; i < remaining_size; i++)
                     {
                         rom[compressedSize + i] = compressedBuffer[i];
