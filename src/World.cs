@@ -1188,35 +1188,27 @@ namespace BanjoKazooieLevelEditor {
 
             // Structs are searched next. If neither list matches but a selection already existed,
             // that selection is kept and returned.
-            int structId = -1;
             for (int i = 0; i < structs.Count; i++) {
                 ObjectData obj = structs[i];
                 if (obj.m_colorID[0] == pixel[0]) {
                     if (obj.m_colorID[1] == pixel[1]) {
                         if (obj.m_colorID[2] == pixel[2]) {
-
-                            structId = i;
-                            break;
+                            selectedId = i;
+                            objType = 1;
+                            setInitValues(structs[selectedId]);
+                            return structs[selectedId];
                         }
                     }
                 }
             }
 
-            if (structId != -1 || selectedId == -1) {
-                // When nothing matches and nothing was selected before, an exception is thrown,
-                // which the caller can show as a prompt to select an object.
-                if (structId == -1)
-                {
-                    throw new Exception("Please Select an Object");
-                }
-                else
-                {
-                    selectedId = structId;
-                    objType = 1;
-                }
-                setInitValues(structs[selectedId]);
-                return structs[selectedId];
-            } else if (objType == 1)
+            // When nothing matches and nothing was selected before, an exception is thrown, which
+            // the caller can show as a prompt to select an object.
+            if (selectedId == -1)
+            {
+                throw new Exception("Please Select an Object");
+            }
+            if (objType == 1)
             {
                 setInitValues(structs[selectedId]);
                 return structs[selectedId];
