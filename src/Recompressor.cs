@@ -200,10 +200,9 @@ namespace BanjoKazooieLevelEditor
                 tempReader.BaseStream.Read( stream, 0, (int)tempLen );
                 tempReader.Close();
 
-                // loc is 14, or 15 when setup is true. The prefix is 0x11 0x72 and then the
-                // uncompressed size big-endian, so 0x12345 is written as 00 01 23 45.
-                int loc = 20;
-                if ( setup ) loc++;
+                // With -n gzip's header is 10 bytes, so loc is 4. The prefix is 0x11 0x72 and then
+                // the uncompressed size big-endian, so 0x12345 is written as 00 01 23 45.
+                int loc = 10;
                 loc -= 6;
                 stream[loc] = 0x11;
                 stream[loc + 1] = 0x72;
@@ -214,8 +213,8 @@ namespace BanjoKazooieLevelEditor
 
                 FileStream tempWriterStream = File.Create( outDir + "\\" + name );
                 BinaryWriter tempWriter = new BinaryWriter( tempWriterStream );
-                // For example, tempLen 1000 with setup gives loc 15 and writes 977 bytes. The loop
-                // below then adds 7 bytes of 0xAA to reach 984.
+                // For example, tempLen 1000 gives loc 4 and writes 988 bytes. The loop below then
+                // adds 4 bytes of 0xAA to reach 992.
                 tempWriter.Write( stream, loc, (int)(tempLen - (loc + 8)) );
                 len = tempLen - (loc + 8);
                 if ( (len % 8) != 0 )
